@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace WinbooksConnect
+{
+    /// <summary>
+    /// A VAT number carried as a string id.
+    /// </summary>
+    public class VatNumber
+    {
+        public string id { get; set; }
+    }
+
+    /// <summary>
+    /// Invoice details. Amounts are int, so a fractional value in the JSON will not fit these
+    /// fields.
+    /// </summary>
+    public class Invoice
+    {
+        public int amount { get; set; }
+        public int balance_amount { get; set; }
+        public List<BankAccount> bank_accounts { get; set; }
+        public string currency { get; set; }
+        public string date { get; set; }
+        public string due_date { get; set; }
+        public int fiscal_year { get; set; }
+        public int paid_amount { get; set; }
+        public string payment_reference { get; set; }
+        public int payment_reference_format { get; set; }
+        public int payment_status { get; set; }
+        public string reference { get; set; }
+        public string third_name { get; set; }
+        public int type { get; set; }
+        public List<VatNumber> vat_numbers { get; set; }
+    }
+
+}

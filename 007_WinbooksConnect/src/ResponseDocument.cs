@@ -1,0 +1,7 @@
+namespace WinbooksConnect
+{
+    public class ResponseDocument
+    {
+        public Document data { get; set; }
+    }
+}
