@@ -134,7 +134,7 @@ namespace NExcel2010
 		{
 			try 
 			{
-				sheet = workBook.Worksheets[Name];
+				sheet = workBook.Worksheets[Name] ?? throw new ArgumentException("Feuille introuvable : " + Name);
 			}	
 			catch (Exception ex)
 			{	
