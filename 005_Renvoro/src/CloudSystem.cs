@@ -28,7 +28,7 @@ namespace Renvoro
             {
                 BasicHttpBinding basicHttpBinding = new BasicHttpBinding();
                 basicHttpBinding.Name = "CloudSoap";
-                EndpointAddress endpointAddress = new EndpointAddress("http://www.workshop-service.example/cloud/cloud.asmx");
+                EndpointAddress endpointAddress = new EndpointAddress(Environment.GetEnvironmentVariable("RENVORO_CLOUD_URL") ?? "http://www.workshop-service.example/cloud/cloud.asmx");
 
                 CarPackCloud = new CloudSoapClient(basicHttpBinding,endpointAddress);
                 CarPackUser = new User { userName = "YOUR_USER_NAME", passWord = "YOUR_PASSWORD" };
