@@ -1,0 +1,187 @@
+// Stand-in for the DDay.iCal library, which no registry here serves: only the members that
+// 002_GalleNex calls. Parsing, writing and recurrence are handed on to Ical.Net.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using Ical.Net;
+using Ical.Net.CalendarComponents;
+using Ical.Net.DataTypes;
+
+namespace DDay.iCal
+{
+    public class iCalendar
+    {
+        internal readonly Calendar calendar;
+
+        public iCalendar() : this(new Calendar())
+        {
+        }
+
+        internal iCalendar(Calendar calendar)
+        {
+            this.calendar = calendar;
+        }
+
+        public IList<Event> Events
+        {
+            get { return calendar.Events.Select(e => new Event(e)).ToList(); }
+        }
+
+        public T Create<T>() where T : Event
+        {
+            return (T)new Event(calendar.Create<CalendarEvent>());
+        }
+
+        /// <summary>
+        /// Downloads the calendar data with the given credentials; null when the download or the
+        /// parse fails.
+        /// </summary>
+        public static IICalendarCollection LoadFromUri(Uri uri, string username, string password)
+        {
+            try
+            {
+                using (var client = new HttpClient(new HttpClientHandler { Credentials = new NetworkCredential(username, password) }))
+                {
+                    return new iCalendarCollection(CalendarCollection.Load(client.GetStringAsync(uri).Result));
+                }
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+    }
+
+    public interface IICalendarCollection : IEnumerable<iCalendar>
+    {
+        IList<Occurrence> GetOccurrences(DateTime startTime, DateTime endTime);
+    }
+
+    internal class iCalendarCollection : IICalendarCollection
+    {
+        private readonly CalendarCollection calendars;
+
+        internal iCalendarCollection(CalendarCollection calendars)
+        {
+            this.calendars = calendars;
+        }
+
+        public IList<Occurrence> GetOccurrences(DateTime startTime, DateTime endTime)
+        {
+            return calendars.GetOccurrences(new CalDateTime(startTime), null)
+                .TakeWhileBefore(new CalDateTime(endTime))
+                .Select(o => new Occurrence(o)).ToList();
+        }
+
+        public IEnumerator<iCalendar> GetEnumerator()
+        {
+            return calendars.Select(c => new iCalendar(c)).GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+
+    public class Occurrence
+    {
+        internal readonly Ical.Net.DataTypes.Occurrence occurrence;
+
+        internal Occurrence(Ical.Net.DataTypes.Occurrence occurrence)
+        {
+            this.occurrence = occurrence;
+        }
+    }
+
+    public class Event
+    {
+        internal readonly CalendarEvent evt;
+
+        internal Event(CalendarEvent evt)
+        {
+            this.evt = evt;
+        }
+
+        public iCalDateTime Start
+        {
+            get { return evt.DtStart == null ? null : new iCalDateTime(evt.DtStart); }
+            set { evt.DtStart = value.value; }
+        }
+
+        public iCalDateTime End
+        {
+            get { return evt.DtEnd == null ? null : new iCalDateTime(evt.DtEnd); }
+            set { evt.DtEnd = value.value; }
+        }
+
+        public string Summary
+        {
+            get { return evt.Summary; }
+            set { evt.Summary = value; }
+        }
+
+        public string Description
+        {
+            get { return evt.Description; }
+            set { evt.Description = value; }
+        }
+
+        public string Location
+        {
+            get { return evt.Location; }
+            set { evt.Location = value; }
+        }
+
+        public IList<string> Categories
+        {
+            get { return evt.Categories; }
+        }
+
+        /// <summary>
+        /// An all-day event keeps the dates of its start and end and drops their times.
+        /// </summary>
+        public bool IsAllDay
+        {
+            get { return evt.IsAllDay; }
+            set
+            {
+                if (value && evt.DtStart != null) evt.DtStart = new CalDateTime(evt.DtStart.Date);
+                if (value && evt.DtEnd != null) evt.DtEnd = new CalDateTime(evt.DtEnd.Date);
+            }
+        }
+    }
+
+    public class iCalDateTime
+    {
+        internal readonly CalDateTime value;
+
+        public iCalDateTime(DateTime value) : this(new CalDateTime(value))
+        {
+        }
+
+        internal iCalDateTime(CalDateTime value)
+        {
+            this.value = value;
+        }
+
+        public string ToString(string format)
+        {
+            return value.Value.ToString(format);
+        }
+    }
+}
+
+namespace DDay.iCal.Serialization.iCalendar
+{
+    public class iCalendarSerializer
+    {
+        public string SerializeToString(DDay.iCal.iCalendar calendar)
+        {
+            return new Ical.Net.Serialization.CalendarSerializer().SerializeToString(calendar.calendar);
+        }
+    }
+}
