@@ -186,7 +186,19 @@ namespace Thought.vCards
 
         public void Write(vCard card, TextWriter output)
         {
-            output.Write(Vcf.AsString(new[] { card.ToVCard() }, VCdVersion.V3_0));
+            string text = Vcf.AsString(new[] { card.ToVCard() }, VCdVersion.V3_0);
+            // FolkerKinzel.VCards writes one NOTE into a vCard 3.0: each other note is written
+            // alone and its lines put in before the end.
+            string otherNotes = string.Concat(card.Notes.Skip(1).Select(note => NoteLines(note.Text)));
+            output.Write(text.Insert(text.LastIndexOf("END:VCARD"), otherNotes));
+        }
+
+        private static string NoteLines(string note)
+        {
+            var card = new VCard(setContactID: false, setCreated: false) { Notes = new[] { new TextProperty(note) } };
+            string[] lines = Vcf.AsString(new[] { card }, VCdVersion.V3_0).Split("\r\n");
+            int first = Array.FindIndex(lines, line => line.StartsWith("NOTE"));
+            return string.Concat(lines.Skip(first).TakeWhile((line, i) => i == 0 || line.StartsWith(" ")).Select(line => line + "\r\n"));
         }
     }
 }

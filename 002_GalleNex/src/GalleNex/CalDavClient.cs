@@ -55,7 +55,7 @@ namespace GalleNex
                 myHttpWebRequest.PreAuthenticate = true;
 
                 myHttpWebRequest.Method = methodName;
-                if (Headers != null && Headers.HasKeys())
+                if (Headers != null && Headers.Count > 0)
                 {
                     // Replaces the whole header collection, so any headers set on the request
                     // before this point are dropped.

@@ -108,7 +108,7 @@ namespace GalleNex
                 request.Method = methodName;
 
 
-                if (headers != null && headers.HasKeys())
+                if (headers != null && headers.Count > 0)
                 {
                     // When custom headers exist, this replaces the whole header collection, so it
                     // has to run before ContentLength and ContentType are set below.

@@ -54,7 +54,7 @@ namespace GalleNex
 	            myHttpWebRequest.Method = methodName;
 	            // The supplied collection replaces the request's headers wholesale, and an empty
 	            // collection is ignored.
-	            if (headers != null && headers.HasKeys()) {
+	            if (headers != null && headers.Count > 0) {
 	                myHttpWebRequest.Headers = headers;
 	            }
 	            // An empty or null body sends no request stream at all, which is what DELETE
@@ -136,10 +136,11 @@ namespace GalleNex
 	        try {
 	            lstCalendarsCTag = new List<List<string>>();
 	            WebHeaderCollection headers = new WebHeaderCollection();
-	            string strdata = "<d:propfind xmlns:d=\"DAV:\" xmlns:cs=\"http://calendarserver.org/ns/\"><d:prop><d:displayname /><cs:getctag /></d:prop></d:propfind>";
-	                if (!ExecuteMethod(strUsername, strPassword, strAdressBookUrl + "/" + icsFile, "REPORT", headers, strdata, "application/xml; charset=utf-8")) return "";
+	            string strdata = "<d:propfind xmlns:d=\"DAV:\"><d:prop><d:getetag /></d:prop></d:propfind>";
+	                if (!ExecuteMethod(strUsername, strPassword, strAdressBookUrl + "/" + icsFile, "PROPFIND", headers, strdata, "application/xml; charset=utf-8")) return "";
 	                XmlDocument doc = new XmlDocument();
 	                doc.LoadXml(strResponse);
+	                return doc.GetElementsByTagName("d:getetag")[0].InnerText;
 	        } catch (Exception e) {
 	          lastError = e.Message;
 	          return "";
