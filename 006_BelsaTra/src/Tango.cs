@@ -819,7 +819,8 @@ namespace BelsaTra
             var basicHttpBinding = new BasicHttpBinding()
             {
                 OpenTimeout = TimeSpan.MaxValue,
-                SendTimeout = TimeSpan.MaxValue,
+                // The longest wait that Mono's channel accepts; TimeSpan.MaxValue makes every call throw there.
+                SendTimeout = TimeSpan.FromMilliseconds(Int32.MaxValue),
                 ReceiveTimeout = TimeSpan.MaxValue,
                 CloseTimeout = TimeSpan.MaxValue,
                 MaxReceivedMessageSize = Int32.MaxValue,
