@@ -126,27 +126,11 @@ public class CardDavTests
     [Fact]
     public void CardIsSavedListedReadAndDeleted()
     {
-        var com = new CardDavCom();
-        com.AddCard();
+        var com = CardDavComOfflineTests.FilledCard();
         string id = com.Generate_ID();
-        com.Set_NamePrefix("Dr");
-        com.Set_GivenName("Ann");
-        com.Set_FamilyName("Lee");
-        com.Set_NameSuffix("Jr");
-        com.Set_FormattedName("Dr Ann Lee");
-        com.Set_DisplayName("Ann");
-        com.Set_Title("Engineer");
-        com.Set_Organization("Acme");
-        com.Set_BirthDate(1980, 5, 17);
-        com.Add_Phone("0601020304", "cellular");
-        com.Add_Phone("022223344", "work");
-        com.Add_Email("ann@example.be");
         com.Add_Email("lee@example.be");
-        com.Add_Address("Rue Haute 1", "1000", "Bruxelles", "Belgique");
         com.Add_Address("Main St 2", "2000", "Antwerpen", "Belgique");
-        com.Add_Note("first");
         com.Add_Note("second");
-        com.Add_Categorie("Client");
         com.Add_Categorie("VIP");
         com.SaveCard(server.AddressBook, DavServer.User, DavServer.Password, false);
 
@@ -164,11 +148,11 @@ public class CardDavTests
         Assert.Equal("Engineer", list.vCard_Title(i));
         Assert.Equal("Acme", list.vCard_Organization(i));
         Assert.Equal(new DateTime(1980, 5, 17).ToString(), list.vCard_BirthDate(i));
-        Assert.Equal("0601020304,8,False;022223344,0,False", list.vCard_Phones(i));
+        Assert.Equal("0601020304,8,False;022223344,4,False;025556677,0,False", list.vCard_Phones(i));
         Assert.Equal("ann@example.be,Internet,False;lee@example.be,Internet,False", list.vCard_Emails(i));
         Assert.Equal("Rue Haute 1|1000|Bruxelles|Belgique;Main St 2|2000|Antwerpen|Belgique", list.vCard_Addresses(i));
         Assert.Equal("Client/VIP", list.vCard_Categorie(i));
-        Assert.Equal("first\r\n\r\n###___###\r\n\r\nsecond", list.vCard_Notes(i));
+        Assert.Equal("first note\r\n\r\n###___###\r\n\r\nsecond", list.vCard_Notes(i));
         Assert.Equal(id + ".VCF", list.vCard_Url(i));
         Assert.StartsWith("BEGIN:VCARD", list.vCard_Raw(i));
         string etag = list.vCard_ETAG(i);

@@ -6,7 +6,7 @@ using Xunit;
 
 public class CardDavComOfflineTests
 {
-    static CardDavCom FilledCard()
+    internal static CardDavCom FilledCard()
     {
         var com = new CardDavCom();
         Assert.True(com.AddCard());
