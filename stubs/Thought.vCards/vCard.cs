@@ -171,7 +171,6 @@ namespace Thought.vCards
     [Flags]
     public enum vCardStandardWriterOptions
     {
-        Default = 0,
         IgnoreCommas = 1
     }
 
