@@ -23,12 +23,7 @@ public class CalDavClientNewTests
     {
         var client = Connected();
         client.CreateEvent();
-        client.Set_Summary("Review");
-        client.Set_Description("Quarterly review");
-        client.Set_Location("Room 2");
-        client.Set_StartTime(2024, 3, 5, 14, 30, 0);
-        client.Set_EndTime(2024, 3, 5, 16, 0, 0);
-        client.Add_Category("Work");
+        CalDavClientNewOfflineTests.FillEvent(client);
         string file = client.GetICSFileName();
         Assert.True(client.AddOrUpdateEvent());
 

@@ -107,6 +107,16 @@ public class CardDavComOfflineTests
 
 public class CalDavClientNewOfflineTests
 {
+    internal static void FillEvent(CalDavClientNew client)
+    {
+        client.Set_Summary("Review");
+        client.Set_Description("Quarterly review");
+        client.Set_Location("Room 2");
+        client.Set_StartTime(2024, 3, 5, 14, 30, 15);
+        client.Set_EndTime(2024, 3, 5, 16, 0, 0);
+        client.Add_Category("Work");
+    }
+
     [Fact]
     public void SettersAndGettersOfANewEvent()
     {
@@ -115,12 +125,7 @@ public class CalDavClientNewOfflineTests
         Assert.EndsWith(".ics", client.GetICSFileName());
         Assert.Equal("", client.Get_ETAG());
 
-        client.Set_Summary("Review");
-        client.Set_Description("Quarterly review");
-        client.Set_Location("Room 2");
-        client.Set_StartTime(2024, 3, 5, 14, 30, 15);
-        client.Set_EndTime(2024, 3, 5, 16, 0, 0);
-        client.Add_Category("Work");
+        FillEvent(client);
         client.Add_Category("Team");
 
         Assert.Equal("Review", client.Get_Summary());
