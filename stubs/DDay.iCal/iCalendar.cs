@@ -95,6 +95,31 @@ namespace DDay.iCal
         {
             this.occurrence = occurrence;
         }
+
+        public Period Period
+        {
+            get { return new Period(occurrence.Period); }
+        }
+    }
+
+    public class Period
+    {
+        internal readonly Ical.Net.DataTypes.Period period;
+
+        internal Period(Ical.Net.DataTypes.Period period)
+        {
+            this.period = period;
+        }
+
+        public iCalDateTime StartTime
+        {
+            get { return new iCalDateTime(period.StartTime); }
+        }
+
+        public iCalDateTime EndTime
+        {
+            get { return period.EffectiveEndTime == null ? null : new iCalDateTime(period.EffectiveEndTime); }
+        }
     }
 
     public class Event
@@ -141,17 +166,29 @@ namespace DDay.iCal
             get { return evt.Categories; }
         }
 
+        // The times of day that the start and end had before the event was made all-day.
+        private TimeOnly? startTime, endTime;
+
         /// <summary>
-        /// An all-day event keeps the dates of its start and end and drops their times.
+        /// An all-day event keeps the dates of its start and end and drops their times; when both
+        /// fall on one date, its end becomes the next day (an all-day end date is exclusive). Made
+        /// timed again, the start and end get their times back (midnight when they had none).
         /// </summary>
         public bool IsAllDay
         {
             get { return evt.IsAllDay; }
             set
             {
-                if (value && evt.DtStart != null) evt.DtStart = new CalDateTime(evt.DtStart.Date);
-                if (value && evt.DtEnd != null) evt.DtEnd = new CalDateTime(evt.DtEnd.Date);
+                if (evt.DtStart != null) evt.DtStart = Timed(evt.DtStart, ref startTime, !value);
+                if (evt.DtEnd != null) evt.DtEnd = Timed(evt.DtEnd, ref endTime, !value);
+                if (value && evt.DtEnd != null && evt.DtEnd.Date == evt.DtStart?.Date) evt.DtEnd = evt.DtEnd.AddDays(1);
             }
+        }
+
+        private static CalDateTime Timed(CalDateTime value, ref TimeOnly? time, bool hasTime)
+        {
+            time = value.Time ?? time;
+            return new CalDateTime(value.Date, hasTime ? time ?? TimeOnly.MinValue : (TimeOnly?)null, value.TzId);
         }
     }
 
@@ -166,6 +203,11 @@ namespace DDay.iCal
         internal iCalDateTime(CalDateTime value)
         {
             this.value = value;
+        }
+
+        public DateTime Value
+        {
+            get { return value.Value; }
         }
 
         public string ToString(string format)

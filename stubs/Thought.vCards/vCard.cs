@@ -124,8 +124,8 @@ namespace Thought.vCards
     public enum vCardPhoneTypes
     {
         None = 0,
-        Fax = 4,
-        Cellular = 8
+        Cellular = 4,
+        Fax = 8
     }
 
     public class vCardPhone

@@ -107,7 +107,8 @@ public class CalDavClientTests
         var client = new CalDavClient(server.Calendar, DavServer.User, DavServer.Password, false);
         Sytarix.__Usual file = "weekly.ics";
         Assert.True(client.GetEvents(file, new DateTime(2024, 1, 10), new DateTime(2024, 2, 1)));
-        Assert.Equal(3, client.lstOccurences.Count);
+        Assert.Equal(new[] { new DateTime(2024, 1, 15, 9, 0, 0), new DateTime(2024, 1, 22, 9, 0, 0), new DateTime(2024, 1, 29, 9, 0, 0) },
+            client.lstOccurences.Select(o => o.Period.StartTime.Value));
         Assert.False(client.GetEvents((Sytarix.__Usual)"missing.ics", new DateTime(2024, 1, 10), new DateTime(2024, 2, 1)));
     }
 }
@@ -143,7 +144,7 @@ public class CardDavTests
         Assert.Equal("Engineer", list.vCard_Title(i));
         Assert.Equal("Acme", list.vCard_Organization(i));
         Assert.Equal(new DateTime(1980, 5, 17).ToString(), list.vCard_BirthDate(i));
-        Assert.Equal("0601020304,8,False;022223344,4,False;025556677,0,False", list.vCard_Phones(i));
+        Assert.Equal("0601020304,4,False;022223344,8,False;025556677,0,False", list.vCard_Phones(i));
         Assert.Equal("ann@example.be,Internet,False;lee@example.be,Internet,False", list.vCard_Emails(i));
         Assert.Equal("Rue Haute 1|1000|Bruxelles|Belgique;Main St 2|2000|Antwerpen|Belgique", list.vCard_Addresses(i));
         Assert.Equal("Client/VIP", list.vCard_Categorie(i));

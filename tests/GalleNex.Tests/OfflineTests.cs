@@ -138,6 +138,12 @@ public class CalDavClientNewOfflineTests
 
         client.Set_IsAllDay(true);
         Assert.True(client.Get_IsAllDay());
+        Assert.Equal("05/03/2024 00:00", client.Get_StartTime());
+        Assert.Equal("06/03/2024 00:00", client.Get_EndTime());
+        client.Set_IsAllDay(false);
+        Assert.False(client.Get_IsAllDay());
+        Assert.Equal("05/03/2024 14:30", client.Get_StartTime());
+        Assert.Equal("06/03/2024 16:00", client.Get_EndTime());
         client.Clear_Categories("Work");
         Assert.Equal("", client.Get_Categories());
 
