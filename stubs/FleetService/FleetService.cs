@@ -58,11 +58,19 @@ public class FleetService
     {
         XElement call = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
         string operation = call.Name.LocalName;
-        XElement[] content;
-        lock (trips) content = Reply(operation, call.Element(T + "Login"), call.Elements().ElementAt(1));
-        var result = new XElement(T + (operation + "Result"), content);
-        var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
-            new XElement(Soap + "Body", new XElement(T + (operation + "Response"), result)));
+        XElement reply;
+        try
+        {
+            XElement[] content;
+            lock (trips) content = Reply(operation, call.Element(T + "Login"), call.Elements().ElementAt(1));
+            reply = new XElement(T + (operation + "Response"), new XElement(T + (operation + "Result"), content));
+        }
+        catch (Exception ex)
+        {
+            context.Response.StatusCode = 500;
+            reply = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Server"), new XElement("faultstring", ex.Message));
+        }
+        var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", reply));
         byte[] body = Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
         context.Response.ContentType = "text/xml; charset=utf-8";
         context.Response.OutputStream.Write(body, 0, body.Length);
