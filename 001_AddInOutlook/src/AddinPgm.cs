@@ -71,9 +71,6 @@ namespace AddInOutlook
                     rk.SetValue("FriendlyName", proj);
                     rk.SetValue("Description", path);
                     rk.SetValue("Environement", env);
-                    // If a SetValue call throws, Close is skipped and the key handle is left to
-                    // the finalizer.
-                    rk.Close();
                 }
                 catch (System.Security.SecurityException se)
                 {
@@ -88,6 +85,11 @@ namespace AddInOutlook
                         "Register " + _addinOfficeRegistryKey + _prodId,
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Error);
+                }
+                finally
+                {
+                    if (rk != null)
+                        rk.Close();
                 }
             }
             catch (Exception exc)
@@ -256,24 +258,23 @@ namespace AddInOutlook
                     if (!string.IsNullOrEmpty(PathEnv))
                     {
                         // PathExe is joined directly to the executable name, so it must end with a
-                        // separator. The /ENV: and /MSG: values are not quoted, so a path that
-                        // contains spaces arrives at the launcher split into separate arguments.
-                        System.Diagnostics.Process.Start(PathExe + "AddToWinPrest.Exe", "/ENV:" + PathEnv + " /MSG:" + Path);
+                        // separator. The paths are quoted, so one with spaces stays one argument.
+                        System.Diagnostics.Process.Start(PathExe + "AddToWinPrest.Exe", "/ENV:" + Quote(PathEnv) + " /MSG:" + Quote(Path));
                     }
                     else
                     {
-                        System.Diagnostics.Process.Start(PathExe + "AddToWinPrest.Exe", Path);
+                        System.Diagnostics.Process.Start(PathExe + "AddToWinPrest.Exe", Quote(Path));
                     }
                 }
                 else
                 {
                     if (!String.IsNullOrEmpty(PathEnv))
                     {
-                        System.Diagnostics.Process.Start(PathExe + "AddToCarPack.Exe", "/ENV:" + PathEnv + " /MSG:" + Path);
+                        System.Diagnostics.Process.Start(PathExe + "AddToCarPack.Exe", "/ENV:" + Quote(PathEnv) + " /MSG:" + Quote(Path));
                     }
                     else
                     {
-                        System.Diagnostics.Process.Start(PathExe + "AddToCarPack.Exe", Path);
+                        System.Diagnostics.Process.Start(PathExe + "AddToCarPack.Exe", Quote(Path));
                     }
                 }
             }
@@ -288,6 +289,13 @@ namespace AddInOutlook
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
+        }
+
+        /// <summary>Quotes a path as one command-line argument; the backslashes that end it are
+        /// doubled so that the closing quote stays one. An empty path stays empty.</summary>
+        private static string Quote(string path)
+        {
+            return path.Length == 0 ? path : "\"" + System.Text.RegularExpressions.Regex.Replace(path, @"(\\+)$", "$1$1") + "\"";
         }
 
         #endregion

@@ -28,8 +28,12 @@ namespace Renvoro
             {
                 BasicHttpBinding basicHttpBinding = new BasicHttpBinding();
                 basicHttpBinding.Name = "CloudSoap";
-                EndpointAddress endpointAddress = new EndpointAddress(Environment.GetEnvironmentVariable("RENVORO_CLOUD_URL") ?? "http://www.workshop-service.example/cloud/cloud.asmx");
+                EndpointAddress endpointAddress = new EndpointAddress(Environment.GetEnvironmentVariable("RENVORO_CLOUD_URL") ?? "https://www.workshop-service.example/cloud/cloud.asmx");
+                if (endpointAddress.Uri.Scheme == Uri.UriSchemeHttps)
+                    basicHttpBinding.Security.Mode = BasicHttpSecurityMode.Transport;
 
+                if (CarPackCloud != null)
+                    CarPackCloud.Abort();
                 CarPackCloud = new CloudSoapClient(basicHttpBinding,endpointAddress);
                 CarPackUser = new User { userName = "YOUR_USER_NAME", passWord = "YOUR_PASSWORD" };
             }
@@ -85,16 +89,19 @@ namespace Renvoro
             {
                 System.Diagnostics.Debug.WriteLine(ex.Message);
                 CarPackCloud.Abort();
+                return "ERR: TIMEOUT " + ex.Message;
             }
             catch (FaultException ex)
             {
                 System.Diagnostics.Debug.WriteLine(String.Format("Code:{0},Message{1}", ex.Code, ex.Message));
                 CarPackCloud.Abort();
+                return "ERR: FAUT1 " + ex.Message;
             }
             catch (System.ServiceModel.CommunicationException ex)
             {
                 System.Diagnostics.Debug.WriteLine(ex.Message);
                 CarPackCloud.Abort();
+                return "ERR: FAUT " + ex.Message;
             }  
 
             return value;

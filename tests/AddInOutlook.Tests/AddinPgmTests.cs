@@ -14,7 +14,7 @@ using Xunit;
 public class AddinPgmTests : IDisposable
 {
     const string Key = @"Software\Microsoft\Office\Outlook\AddIns\AddInOutlook.AddIn";
-    readonly string launchers = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+    readonly string launchers = Path.Combine(Path.GetTempPath(), "launchers " + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
 
     public AddinPgmTests()
     {
@@ -90,7 +90,7 @@ public class AddinPgmTests : IDisposable
     [Fact]
     public void ClickSavesTheMailInTheEnvironmentFolderAndStartsWinPrest()
     {
-        string environment = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+        string environment = Path.Combine(Path.GetTempPath(), "environment " + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
         Directory.CreateDirectory(environment);
         var addin = new AddinPgm();
         addin.AddParamInPgm("WinPrest", launchers, environment);

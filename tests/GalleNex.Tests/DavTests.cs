@@ -1,6 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using CalDavSytarix;
 using GalleNex;
 using Xunit;
@@ -53,6 +57,7 @@ public class CalDavClientNewTests
 
         Assert.True(client.GetAllEvents());
         CalendarEvent data = client.lstEvents.Single(e => e.calendarData.Contains("Review moved"));
+        Assert.Contains("\nSUMMARY:Review moved", data.calendarData);
         Assert.Equal(client.lstICSs.Single(i => i.ICSFilename == file).CTag, data.Etag);
 
         Assert.True(client.DeleteEvent());
@@ -88,13 +93,51 @@ public class CalDavClientTests
         Assert.True(client.GetCalendars());
         Assert.Contains("/calendars/admin/default/meeting.ics", client.lstICSs);
 
-        client.GetAllEvents();
-        Assert.Contains("SUMMARY:Sync", client.strResponse);
+        Assert.True(client.GetAllEvents());
+        Assert.Contains("\nSUMMARY:Sync", client.strResponse);
         Assert.Contains("LOCATION:Room 1", client.strResponse);
 
         Assert.True(client.DeleteEvent("meeting.ics"));
         Assert.True(client.GetCalendars());
         Assert.DoesNotContain("/calendars/admin/default/meeting.ics", client.lstICSs);
+        Assert.False(new CalDavClient(server.Calendar, DavServer.User, "wrong", false).GetAllEvents());
+    }
+
+    [Fact]
+    public void DavElementsAreFoundUnderAnyPrefix()
+    {
+        // A server that writes the DAV namespace as the default one, where SabreDAV writes "d:".
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        string root = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+        probe.Stop();
+        var listener = new HttpListener();
+        listener.Prefixes.Add(root);
+        listener.Start();
+        Task.Run(() =>
+        {
+            byte[] body = Encoding.UTF8.GetBytes("<multistatus xmlns=\"DAV:\" xmlns:cs=\"http://calendarserver.org/ns/\"><response><href>/cal/a.ics</href>"
+                + "<propstat><prop><displayname>Home</displayname><cs:getctag>7</cs:getctag></prop><status>HTTP/1.1 200 OK</status></propstat></response></multistatus>");
+            for (int i = 0; i < 2; i++)
+            {
+                HttpListenerContext context = listener.GetContext();
+                context.Response.StatusCode = 207;
+                context.Response.OutputStream.Write(body, 0, body.Length);
+                context.Response.Close();
+            }
+        });
+        try
+        {
+            var client = new CalDavClient(root + "cal", DavServer.User, DavServer.Password, false);
+            Assert.True(client.GetCalendarCTag());
+            Assert.Equal(new[] { "Home", "7" }, client.lstCalendarsCTag.Single());
+            Assert.True(client.GetCalendars());
+            Assert.Equal(new[] { "/cal/a.ics" }, client.lstICSs);
+        }
+        finally
+        {
+            listener.Close();
+        }
     }
 
     [Fact]
@@ -130,6 +173,7 @@ public class CardDavTests
         com.Add_Categorie("VIP");
         com.SaveCard(server.AddressBook, DavServer.User, DavServer.Password, false);
 
+        Assert.False(new CardDavCom().GetCardDavList(server.AddressBook, DavServer.User, "wrong", false));
         var list = new CardDavCom();
         Assert.True(list.GetCardDavList(server.AddressBook, DavServer.User, DavServer.Password, false));
         uint i = (uint)list.vCardList.FindIndex(c => c.UniqueId == id);

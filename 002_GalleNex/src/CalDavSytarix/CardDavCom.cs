@@ -599,8 +599,7 @@ namespace CalDavSytarix
 
 				string cStr = "";
 
-				// If GetVCards returns false, the method still returns true with two empty lists,
-				// and vCard_Size gives 0.
+				// If GetVCards returns false, the method returns false with two empty lists.
 				if ( oCardDav.GetVCards( cStr, false ) )
 				{
 					foreach ( var oCard in oCardDav.lstCards )
@@ -616,6 +615,11 @@ namespace CalDavSytarix
 						vCardList.Add( nvCard );
 						vCardRawList.Add( oCard );
 					}
+				}
+				else
+				{
+					Result = false;
+					return Result;
 				}
 			}
 			catch (Exception ex)

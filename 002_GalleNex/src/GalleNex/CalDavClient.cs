@@ -78,22 +78,21 @@ namespace GalleNex
                     myHttpWebRequest.ContentType = ContentType;
                 }
 
-                Stream stReqStream;
-                stReqStream = myHttpWebRequest.GetRequestStream();
-                stReqStream.Write(postBytes, 0, postBytes.Length);
-                stReqStream.Close();
+                using (Stream stReqStream = myHttpWebRequest.GetRequestStream())
+                    stReqStream.Write(postBytes, 0, postBytes.Length);
 
-                HttpWebResponse myHttpWebResponse;
-                myHttpWebResponse = (HttpWebResponse)myHttpWebRequest.GetResponse();
-
-                Stream ResponseStream;
-                ResponseStream = myHttpWebResponse.GetResponseStream();
-                this.ReadResponse(ResponseStream, myHttpWebResponse);
+                using (HttpWebResponse myHttpWebResponse = (HttpWebResponse)myHttpWebRequest.GetResponse())
+                {
+                    Stream ResponseStream;
+                    ResponseStream = myHttpWebResponse.GetResponseStream();
+                    this.ReadResponse(ResponseStream, myHttpWebResponse);
+                }
 
                 return true;
             }
             catch (Exception ex)
             {
+                (ex as WebException)?.Response?.Close();
                 lastError = ex.Message;
                 return false;
             }
@@ -179,9 +178,8 @@ namespace GalleNex
                 xmlResult.XmlResolver = null;
                 xmlResult.LoadXml(strResponse);
                 XmlNodeList lstResponse;
-                // Matches on the literal prefix "d:", so a response using another prefix for the
-                // DAV namespace yields no nodes and lstResponse[0] is null.
-                lstResponse = xmlResult.GetElementsByTagName("d:response");
+                // Matches by namespace, so any prefix the server gives the DAV namespace works.
+                lstResponse = xmlResult.GetElementsByTagName("response", "DAV:");
 
                 XmlNode nodResponse;
                 // Only the first response element is read; other calendars in a multi-status reply
@@ -261,8 +259,7 @@ namespace GalleNex
 
                 bool b;
 
-                // The body is XML but sent as text/html.
-                b = this.ExecuteMethod(strUsername, strPassword, strCalendarUrl, "PROPFIND", Headers, Content, "text/html");
+                b = this.ExecuteMethod(strUsername, strPassword, strCalendarUrl, "PROPFIND", Headers, Content, "application/xml; charset=utf-8");
 
                 if (!b)
                 {
@@ -274,8 +271,7 @@ namespace GalleNex
                 xmlResult.XmlResolver = null;
                 xmlResult.LoadXml(strResponse);
                 XmlNodeList lstResponse;
-                // Again depends on the server using the "d:" prefix for DAV elements.
-                lstResponse = xmlResult.GetElementsByTagName("d:href");
+                lstResponse = xmlResult.GetElementsByTagName("href", "DAV:");
 
                 lstICSs = new List<string>();
 
@@ -325,10 +321,10 @@ namespace GalleNex
         }
 
         /// <summary>
-        /// Requires GetCalendars to have filled lstICSs; if it is null the loop throws and only
-        /// lastError records it.
+        /// Requires GetCalendars to have filled lstICSs; if it is null the loop throws, lastError
+        /// records it and the result is false.
         /// </summary>
-        public void GetAllEvents()
+        public bool GetAllEvents()
         {
             if (checkSSLCertificate)
             {
@@ -358,7 +354,7 @@ namespace GalleNex
 
                 if (!b)
                 {
-                    return;
+                    return false;
                 }
 
                 XmlDocument xmlResult;
@@ -370,7 +366,10 @@ namespace GalleNex
             catch (Exception ex)
             {
                 lastError = ex.Message;
+                return false;
             }
+
+            return true;
         }
 
         public bool GetEvents(Sytarix.__Usual strCalendarUID, DateTime startT, DateTime endT)
@@ -406,14 +405,7 @@ namespace GalleNex
         {
             Encoding encode = System.Text.Encoding.GetEncoding("utf-8");
             StreamReader ReadStream = new System.IO.StreamReader(ResponseStream, encode);
-            string readStreamRes = String.Empty;
-            string strRead;
-            while ((strRead = ReadStream.ReadLine()) != null)
-            {
-                // ReadLine removes line breaks, so the stored body is every line joined with no
-                // separators.
-                readStreamRes += strRead;
-            }
+            string readStreamRes = ReadStream.ReadToEnd();
             // ResponseUri reflects the final address after any redirect.
             strUri = myHttpWebResponse.ResponseUri.AbsoluteUri;
 

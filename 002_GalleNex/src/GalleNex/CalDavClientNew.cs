@@ -131,13 +131,16 @@ namespace GalleNex
                 reqStream.Write(data, 0, data.Length);
                 reqStream.Close();
 
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                Stream responseStream = response.GetResponseStream();
-                this.ReadResponse(responseStream, response);
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                {
+                    Stream responseStream = response.GetResponseStream();
+                    this.ReadResponse(responseStream, response);
+                }
 
             }
             catch (Exception e)
             {
+                (e as WebException)?.Response?.Close();
                 lastError = e.Message;
                 return false;
             }
@@ -173,7 +176,7 @@ namespace GalleNex
                                  "<allprop/>" +
                                  "</propfind>";
 
-                if (ExecuteMethod(this.strUsername, this.strPassword, this.strCalendarUrl, "PROPFIND", headers, content, "text/html") != true)
+                if (ExecuteMethod(this.strUsername, this.strPassword, this.strCalendarUrl, "PROPFIND", headers, content, "application/xml; charset=utf-8") != true)
                 {
                     return false;
                 }
@@ -181,10 +184,8 @@ namespace GalleNex
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(this.strResponse);
 
-                // The match is on the literal prefixed name "d:response". A server that uses a
-                // different prefix for the DAV: namespace yields an empty list, but the method
-                // still returns true.
-                XmlNodeList nodeList = doc.GetElementsByTagName("d:response");
+                // Matches by namespace, so any prefix the server gives the DAV namespace works.
+                XmlNodeList nodeList = doc.GetElementsByTagName("response", "DAV:");
                 lstICSs = new List<ICSData>();
 
                 foreach (XmlNode node in nodeList)
@@ -296,22 +297,11 @@ namespace GalleNex
             return true;
         }
 
-        /// <summary>
-        /// Lines are joined without their line breaks. This is harmless for the XML that gets
-        /// parsed, but it changes any multi-line text content read from strResponse.
-        /// </summary>
         private Boolean ReadResponse(Stream ResponseStream, HttpWebResponse myHttpWebResponse)
         {
             Encoding enc = Encoding.GetEncoding("utf-8");
             StreamReader ResponseStreamReader = new StreamReader(ResponseStream, enc);
-            String strReultads = String.Empty;
-            String strLinha = String.Empty;
-            for (; ; )
-            {
-                strLinha = ResponseStreamReader.ReadLine();
-                if (strLinha == null) break;
-                strReultads = strReultads + strLinha;
-            }
+            String strReultads = ResponseStreamReader.ReadToEnd();
             this.strUri = myHttpWebResponse.ResponseUri.AbsoluteUri;
             myHttpWebResponse.Close();
             ResponseStreamReader.Close();
@@ -365,7 +355,7 @@ namespace GalleNex
                 doc.LoadXml(this.strResponse);
 
                 lstEvents = new List<CalendarEvent>();
-                XmlNodeList nodeList = doc.GetElementsByTagName("d:response");
+                XmlNodeList nodeList = doc.GetElementsByTagName("response", "DAV:");
                 foreach (XmlNode node in nodeList)
                 {
                     Boolean status = false;

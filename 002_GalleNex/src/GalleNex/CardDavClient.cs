@@ -72,10 +72,12 @@ namespace GalleNex
 	            }
 	            // GetResponse throws on non-success statuses such as 412, so a failed If-Match
 	            // ends up in the catch.
-	            HttpWebResponse myHttpWebResponse = (HttpWebResponse)myHttpWebRequest.GetResponse();
-	            Stream responseStream = myHttpWebResponse.GetResponseStream();
-	            ReadResponse(responseStream, myHttpWebResponse);
+	            using (HttpWebResponse myHttpWebResponse = (HttpWebResponse)myHttpWebRequest.GetResponse()) {
+	                Stream responseStream = myHttpWebResponse.GetResponseStream();
+	                ReadResponse(responseStream, myHttpWebResponse);
+	            }
 	        }  catch (Exception e) {
+	          (e as WebException)?.Response?.Close();
 	          lastError = e.Message;
 	          return false;
 	        }
@@ -140,7 +142,7 @@ namespace GalleNex
 	                if (!ExecuteMethod(strUsername, strPassword, strAdressBookUrl + "/" + icsFile, "PROPFIND", headers, strdata, "application/xml; charset=utf-8")) return "";
 	                XmlDocument doc = new XmlDocument();
 	                doc.LoadXml(strResponse);
-	                return doc.GetElementsByTagName("d:getetag")[0].InnerText;
+	                return doc.GetElementsByTagName("getetag", "DAV:")[0].InnerText;
 	        } catch (Exception e) {
 	          lastError = e.Message;
 	          return "";
@@ -170,9 +172,8 @@ namespace GalleNex
 	            XmlDocument doc = new XmlDocument();
 	            doc.LoadXml(strResponse);
 
-	            // Matches by prefixed name, so a server that uses a prefix other than "d" yields
-	            // no nodes and nodeList[0] is null.
-	            XmlNodeList nodeList = doc.GetElementsByTagName("d:response");
+	            // Matches by namespace, so any prefix the server gives the DAV namespace works.
+	            XmlNodeList nodeList = doc.GetElementsByTagName("response", "DAV:");
 	            
 	            var n = nodeList[0];
 	            foreach (XmlNode node in n.ChildNodes) {
@@ -239,19 +240,19 @@ namespace GalleNex
 	                XmlDocument doc = new XmlDocument();
 	                doc.LoadXml(strResponse);
 	                
-	                XmlNodeList nodeList = doc.GetElementsByTagName("d:response");
+	                XmlNodeList nodeList = doc.GetElementsByTagName("response", "DAV:");
 	                lstCards = new List<VCard>();
 	                             
 	                foreach (XmlNode n in nodeList) {
 	                    VCard card = new VCard();
-	                    // The indexers match prefixed names, and a response lacking href, propstat
+	                    // The indexers match by namespace, and a response lacking href, propstat
 	                    // or getetag throws here and fails the whole listing.
-	                    card.url = n["d:href"].InnerText;
-	                    XmlNode temp = n["d:propstat"];
-	                    XmlNode temp2 = temp["d:prop"];
-	                    card.etag = temp2["d:getetag"].InnerText;
+	                    card.url = n["href", "DAV:"].InnerText;
+	                    XmlNode temp = n["propstat", "DAV:"];
+	                    XmlNode temp2 = temp["prop", "DAV:"];
+	                    card.etag = temp2["getetag", "DAV:"].InnerText;
 	                    if (!onlyEtag) {
-	                        card.Card = temp2["card:address-data"].InnerText;
+	                        card.Card = temp2["address-data", "urn:ietf:params:xml:ns:carddav"].InnerText;
 	                    }
 	                    lstCards.Add(card);
 	                }
