@@ -11,19 +11,18 @@ namespace WinbooksConnect
     }
 
     /// <summary>
-    /// Invoice details. Amounts are int, so a fractional value in the JSON will not fit these
-    /// fields.
+    /// Invoice details. Amounts are decimal, so they keep their cents.
     /// </summary>
     public class Invoice
     {
-        public int amount { get; set; }
-        public int balance_amount { get; set; }
+        public decimal amount { get; set; }
+        public decimal balance_amount { get; set; }
         public List<BankAccount> bank_accounts { get; set; }
         public string currency { get; set; }
         public string date { get; set; }
         public string due_date { get; set; }
         public int fiscal_year { get; set; }
-        public int paid_amount { get; set; }
+        public decimal paid_amount { get; set; }
         public string payment_reference { get; set; }
         public int payment_reference_format { get; set; }
         public int payment_status { get; set; }

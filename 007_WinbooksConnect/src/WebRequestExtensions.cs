@@ -11,20 +11,21 @@ namespace WinbooksConnect
     public static class WebRequestExtensions
     {
         public static Stream GetRequestStreamWithTimeout(this WebRequest request, int? millisecondsTimeout = null)
-            => AsyncToSyncWithTimeout(request.BeginGetRequestStream, request.EndGetRequestStream, millisecondsTimeout ?? request.Timeout);
+            => AsyncToSyncWithTimeout(request, request.BeginGetRequestStream, request.EndGetRequestStream, millisecondsTimeout ?? request.Timeout);
 
         /// <summary>
-        /// Starts the async call, waits on its handle, then finishes it; a timeout surfaces as
-        /// WebException with status Timeout.
+        /// Starts the async call, waits on its handle, then finishes it; a timeout aborts the
+        /// request and surfaces as WebException with status Timeout.
         /// </summary>
-        private static T AsyncToSyncWithTimeout<T>(Func<AsyncCallback, object, IAsyncResult> begin
+        private static T AsyncToSyncWithTimeout<T>(WebRequest request
+                                                 , Func<AsyncCallback, object, IAsyncResult> begin
                                                  , Func<IAsyncResult, T> end
                                                  , int millisecondsTimeout)
         {
             var asyncResult = begin(null, null);
-            // The pending request is not aborted on timeout.
             if (!asyncResult.AsyncWaitHandle.WaitOne(millisecondsTimeout))
             {
+                request.Abort();
                 var timeoutException = new TimeoutException();
                 throw new WebException(timeoutException.Message, timeoutException, WebExceptionStatus.Timeout, null);
             }
@@ -36,6 +37,6 @@ namespace WinbooksConnect
         /// Uses request.Timeout when no wait is given.
         /// </summary>
         public static WebResponse GetResponseWithTimeout(this HttpWebRequest request, int? millisecondsTimeout = null)
-            => AsyncToSyncWithTimeout(request.BeginGetResponse, request.EndGetResponse, millisecondsTimeout ?? request.Timeout);
+            => AsyncToSyncWithTimeout(request, request.BeginGetResponse, request.EndGetResponse, millisecondsTimeout ?? request.Timeout);
     }
 }

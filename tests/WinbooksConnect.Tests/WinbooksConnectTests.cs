@@ -51,6 +51,11 @@ public class WinbooksConnectTests
         Assert.Single(document.children);
         Assert.Equal("2024-01-02", document.created_at.date);
         Assert.True(document.starred);
+
+        var invoice = serializer.Deserialize<Invoice>("{\"amount\":121.5,\"balance_amount\":21.25,\"paid_amount\":100.25}");
+        Assert.Equal(121.5m, invoice.amount);
+        Assert.Equal(21.25m, invoice.balance_amount);
+        Assert.Equal(100.25m, invoice.paid_amount);
     }
 
     [Fact]
@@ -75,15 +80,27 @@ public class WinbooksConnectTests
         http.Prefixes.Add("http://127.0.0.1:" + port + "/");
         http.Start();
         listener = http;
+        // Only the first request waits before its answer.
         new Thread(() =>
         {
             try
             {
-                var context = http.GetContext();
-                Thread.Sleep(delayMilliseconds);
-                byte[] body = Encoding.UTF8.GetBytes("pong");
-                context.Response.OutputStream.Write(body, 0, body.Length);
-                context.Response.Close();
+                for (int wait = delayMilliseconds; ; wait = 0)
+                {
+                    var context = http.GetContext();
+                    int delay = wait;
+                    new Thread(() =>
+                    {
+                        try
+                        {
+                            Thread.Sleep(delay);
+                            byte[] body = Encoding.UTF8.GetBytes("pong");
+                            context.Response.OutputStream.Write(body, 0, body.Length);
+                            context.Response.Close();
+                        }
+                        catch (Exception) { }
+                    }) { IsBackground = true }.Start();
+                }
             }
             catch (Exception) { }
         }) { IsBackground = true }.Start();
@@ -108,8 +125,14 @@ public class WinbooksConnectTests
         var request = RequestToListener(2000, out listener);
         using (listener)
         {
+            request.ServicePoint.ConnectionLimit = 1;
             var error = Assert.Throws<WebException>(() => request.GetResponseWithTimeout(200));
             Assert.Equal(WebExceptionStatus.Timeout, error.Status);
+
+            // The timed-out request gave its connection back, so the next one gets through.
+            using (var response = ((HttpWebRequest)WebRequest.Create(request.RequestUri)).GetResponseWithTimeout(1500))
+            using (var reader = new StreamReader(response.GetResponseStream()))
+                Assert.Equal("pong", reader.ReadToEnd());
         }
     }
 }
