@@ -52,7 +52,9 @@ namespace NExcel2010
 			if (fileName == null) return (-2);
 			FileInfo newFile = new FileInfo(fileName) ;	
 			fi=newFile;
-			package = new ExcelPackage(newFile) ;
+			// A new package, not the file's: an existing file of that name is replaced on save.
+			package = new ExcelPackage() ;
+			package.File = newFile;
 			workBook = package.Workbook;
 			if (workBook == null)
 			{
@@ -70,7 +72,8 @@ namespace NExcel2010
 		{
 			if (sheet != null)
 			{
-			      return sheet.Dimension.End.Row;    
+			      // A sheet with no cells has no Dimension and no rows.
+			      return sheet.Dimension == null ? 0 : sheet.Dimension.End.Row;    
 
 			}
 			else
@@ -85,7 +88,7 @@ namespace NExcel2010
 			if (sheet != null)
 			{
 				
-			      return sheet.Dimension.End.Column;    
+			      return sheet.Dimension == null ? 0 : sheet.Dimension.End.Column;    
 					
 			}
 			else
@@ -304,6 +307,7 @@ namespace NExcel2010
 
 		public void autoFitColumn()
 		{
+			if (sheet.Dimension == null) return;
 			var cell = sheet.Cells[sheet.Dimension.Address];
 			cell.AutoFitColumns();
 		}
@@ -344,9 +348,8 @@ namespace NExcel2010
 				try 
 				{
 					// FileMode.Create overwrites an existing file of that name.
-					FileStream outfile = new FileStream(Filename, FileMode.Create);
-					package.SaveAs(outfile);
-					outfile.Close();
+					using (FileStream outfile = new FileStream(Filename, FileMode.Create))
+						package.SaveAs(outfile);
 					package.Dispose();
 					sheet = null;
 					workBook = null;
@@ -447,8 +450,9 @@ namespace NExcel2010
 				{
 					if (node.SelectSingleNode("c:gapWidth", nsManager) == null)
 		    		{
-					  // gapWidth is appended when absent so the value can be set on it below.
-					  node.AppendChild(xml.CreateElement("c:gapWidth", nameSpaceUri));
+					  // gapWidth is inserted when absent, ahead of overlap, serLines and axId as the
+					  // schema orders them, so the value can be set on it below.
+					  node.InsertBefore(xml.CreateElement("c:gapWidth", nameSpaceUri), node.SelectSingleNode("c:overlap|c:serLines|c:axId", nsManager));
 		    		}   
 
 					var serie = node.SelectSingleNode("c:gapWidth", nsManager);

@@ -46,7 +46,8 @@ namespace NExcel2010Launcher
             evidence2.AddHost(new Zone(zone));
             // The engine lives in its own domain so CloseBook or FullExcelEngineUnload can unload
             // it and release everything it loaded; a direct instance in the caller's domain could
-            // never be unloaded short of ending the process.
+            // never be unloaded short of ending the process. An earlier book's domain goes first.
+            FullExcelEngineUnload();
             ad = AppDomain.CreateDomain("Processor AppDomain", evidence2, appSetup);
             // Create the instance in the new Domain of the class that does the work
             ex = (ExcelEngine)ad.CreateInstanceAndUnwrap(typeof(ExcelEngine).Assembly.FullName, typeof(ExcelEngine).FullName);
@@ -69,9 +70,9 @@ namespace NExcel2010Launcher
             Evidence evidence2 = new Evidence(evidence);
             evidence2.AddAssembly(fullName);
             evidence2.AddHost(new Zone(zone));
-            // Each call makes a fresh domain and overwrites ad and ex, so calling CreateWorkbook
-            // or Workbook twice without CloseBook leaves the earlier domain loaded with nothing
-            // left to unload it.
+            // Each call makes a fresh domain and overwrites ad and ex, so the earlier domain, if
+            // still loaded, is unloaded first.
+            FullExcelEngineUnload();
             ad = AppDomain.CreateDomain("Processor AppDomain", evidence2, appSetup);
             // Create the instance in the new Domain of the class that does the work
             ex = (ExcelEngine)ad.CreateInstanceAndUnwrap(typeof(ExcelEngine).Assembly.FullName, typeof(ExcelEngine).FullName);
@@ -291,9 +292,10 @@ namespace NExcel2010Launcher
             ex.CloseBook();
             // The book is closed inside the engine first, while its domain still exists; unloading
             // first would leave the proxy in ex pointing at nothing and CloseBook would throw.
-            // After this, ad and ex still hold the dead domain and proxy, so any further call
-            // other than Workbook or CreateWorkbook fails.
+            // After this, ad is null and ex holds a dead proxy, so any further call other than
+            // Workbook, CreateWorkbook or FullExcelEngineUnload fails.
             AppDomain.Unload(ad);
+            ad = null;
         }
       /// <summary>
       /// Save the current workbook
@@ -317,9 +319,11 @@ namespace NExcel2010Launcher
         public int FullExcelEngineUnload()
         {
             // This unloads without closing the book first, so anything the engine still has open
-            // is only released by the unload itself. Calling it after CloseBook unloads an already
-            // unloaded domain.
-            AppDomain.Unload(ad);
+            // is only released by the unload itself. After CloseBook there is no domain left to
+            // unload.
+            if (ad != null)
+                AppDomain.Unload(ad);
+            ad = null;
             // Zero is returned regardless; a failure to unload comes back as an exception, not as
             // a code.
             return 0;

@@ -48,6 +48,12 @@ public class FullExcellEngineTests
             Assert.Equal(10.0, Convert.ToDouble(sheet.Cells[3, 2].Value));
             Assert.Equal(new DateTime(2024, 3, 7), DateTime.FromOADate(Convert.ToDouble(sheet.Cells[3, 3].Value)));
         }
+
+        // Creating a workbook under an existing file's name starts an empty one.
+        Assert.Equal(1, engine.CreateWorkbook(path));
+        Assert.Equal(1, engine.getNbSheets());
+        Assert.Equal(0, engine.getRows());
+        engine.FullExcelEngineUnload();
     }
 
     [Fact]
@@ -56,6 +62,8 @@ public class FullExcellEngineTests
         string path = NewPath();
         var engine = NewBookWithTable(path);
         engine.AddSheet("Second");
+        Assert.Equal(0, engine.getRows());
+        Assert.Equal(0, engine.getColumns());
         engine.writeStringCell(0, 0, "on second");
         engine.setSheetName("Renamed");
         Assert.Equal(2, engine.getNbSheets());
@@ -141,6 +149,7 @@ public class FullExcellEngineTests
             Assert.Contains("<c:axPos val=\"r\" />", xml);
             Assert.Matches("gapWidth val=\"150\".*gapWidth val=\"50\"", xml);
             Assert.Matches("overlap val=\"10\".*overlap val=\"-20\"", xml);
+            Assert.Matches("<c:gapWidth val=\"150\" /><c:overlap val=\"10\" /><c:axId", xml);
             Assert.IsType<ExcelChartsheet>(package.Workbook.Worksheets["Chart sheet"]);
         }
     }
