@@ -597,8 +597,7 @@ namespace BelsaTra
                 
                 using (var reader = new StringReader(xmlfromPlace))
                 {
-                    // A deserialised place with no products makes the Products[0] assignments
-                    // below throw, and that happens outside the try block.
+                    // A deserialised place with no products has no product comment to set below.
                     fromPlace = serializer.Deserialize(reader) as PlaceInsert;
 
                 }
@@ -628,13 +627,13 @@ namespace BelsaTra
                     {
                         // A single space is written when no display text is given, rather than
                         // leaving the product comment empty.
-                        fromPlace.Products[0].Comment = " ";
-                        toPlace.Products[0].Comment = " ";
+                        if (fromPlace.Products != null) fromPlace.Products[0].Comment = " ";
+                        if (toPlace.Products != null) toPlace.Products[0].Comment = " ";
                     }
                     else
                     {
-                        fromPlace.Products[0].Comment = cDisplay;
-                        toPlace.Products[0].Comment = cDisplay;
+                        if (fromPlace.Products != null) fromPlace.Products[0].Comment = cDisplay;
+                        if (toPlace.Products != null) toPlace.Products[0].Comment = cDisplay;
                     }
 
                     planning.Places = new PlaceInsert[] { fromPlace, toPlace };
@@ -659,13 +658,13 @@ namespace BelsaTra
                     {
                         if (string.IsNullOrWhiteSpace(cComment))
                         {
-                            fromPlace.Products[0].Comment = " ";
-                            toPlace.Products[0].Comment = " ";
+                            if (fromPlace.Products != null) fromPlace.Products[0].Comment = " ";
+                            if (toPlace.Products != null) toPlace.Products[0].Comment = " ";
                         }
                         else
                         {
-                            fromPlace.Products[0].Comment = cComment;
-                            toPlace.Products[0].Comment = cComment;
+                            if (fromPlace.Products != null) fromPlace.Products[0].Comment = cComment;
+                            if (toPlace.Products != null) toPlace.Products[0].Comment = cComment;
                         }
                     }
                     trip.Places = new PlaceInsert[] { fromPlace, toPlace };
@@ -679,7 +678,7 @@ namespace BelsaTra
                     PlanningResultInsert resultats;
                     // An existing planning is updated and a new one inserted; the check is a
                     // lookup that returns an error when nothing exists yet.
-                    if (!IsNewPlannning(nID,deviceId))
+                    if (!IsNewPlannning(nID,deviceId,fromPlace.PlaceId))
                         resultats = clientTx.Update_Planning(log, planning);
                     else
                         resultats = clientTx.Insert_Planning(log, planning);
@@ -714,9 +713,10 @@ namespace BelsaTra
 
         /// <summary>
         /// Returns true when the lookup yields errors, which is read as "not yet planned"; any
-        /// other lookup error is read the same way.
+        /// other lookup error is read the same way. At place level the origin place is looked up
+        /// by placeId, its own ID (nID + "_C_" + date), when given.
         /// </summary>
-        public bool IsNewPlannning(string nID, string deviceId)
+        public bool IsNewPlannning(string nID, string deviceId, string placeId = null)
         {
             bool result;
 
@@ -726,7 +726,7 @@ namespace BelsaTra
                 {
                     Item = new BelsaTra.DordeLin.PlanningItemSelection_V2()
                     {
-                        ID = nID + "_C",
+                        ID = placeId ?? nID + "_C",
                         // place level
                         PlanningSelectionType =
                             BelsaTra.DordeLin.enumPlanningItemSelectionType.PLACE
@@ -896,7 +896,7 @@ namespace BelsaTra
         /// Gets the scanned documents from service
         /// </summary>
         /// <param name="foldername">The foldername.</param>
-        /// <returns>the number of documents</returns>
+        /// <returns>the number of documents, or the errors of the pages that could not be saved</returns>
         public string GetScanDocuments(string foldername)
         {
             // we save only the documents received since last request
@@ -907,15 +907,17 @@ namespace BelsaTra
                 return "0";
             else
             {
-                SaveDocuments(documents, foldername);
-                return documents.Length.ToString();
+                // The service sends a document once, so a page that could not be saved is reported.
+                string error = SaveDocuments(documents, foldername);
+                return error == "" ? documents.Length.ToString() : error.Trim();
             }
         }
 
 
-        private void SaveDocuments(DocumentsResult_V3[] documents, string foldername)
+        private string SaveDocuments(DocumentsResult_V3[] documents, string foldername)
         {
             var scannedDocumentSelection = new ScannedDocumentSelection();
+            string error = "";
 
             foreach (var document in documents)
             {
@@ -937,22 +939,23 @@ namespace BelsaTra
                     if (scannedDocumentResult.Documents == null || scannedDocumentResult.Documents.Length == 0)
                         continue;
 
-                    SaveDocument(scannedDocumentResult, foldername);
+                    error += SaveDocument(scannedDocumentResult, foldername, currentPage);
                 }
             }
+            return error;
         }
 
-        private void SaveDocument(GetScannedDocument_V3 scannedDocumentResult,string foldername)
+        private string SaveDocument(GetScannedDocument_V3 scannedDocumentResult,string foldername, int page)
         {
             var document = scannedDocumentResult.Documents[0];
             var filename = CreateFileName(document);
 
             string extension = "pdf";
 
-            // The file name is built from the place ID and scan date only, so a page saved later
-            // with the same place and second overwrites an earlier one; every page of a multi-page
-            // document maps to the same name.
-            string filenameComplete = string.Format("{0}\\{1}.{2}", foldername, filename, extension);
+            // The file name is built from the place ID and scan date, so a page saved later with
+            // the same place and second overwrites an earlier one; each page of a multi-page
+            // document gets its number after them.
+            string filenameComplete = string.Format("{0}\\{1}.{2}", foldername, totalPages > 1 ? filename + "_" + page : filename, extension);
             try
             {
                 // The trailing separator makes the prefix test compare whole folder names, so a
@@ -962,14 +965,16 @@ namespace BelsaTra
                 string baseFolder = Path.GetFullPath(foldername + "\\");
                 string fullPath = Path.GetFullPath(filenameComplete);
                 if (!fullPath.StartsWith(baseFolder, StringComparison.OrdinalIgnoreCase))
-                    return;
-                // Any failure here, including invalid base64 or an unwritable folder, is
-                // swallowed, so the caller still counts the document as saved.
+                    return "";
+                // Any failure here, including invalid base64 or an unwritable folder, is returned
+                // to the caller.
                 File.WriteAllBytes(fullPath, Convert.FromBase64String(document.Document1));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                return "ERR:SaveDocument " + filename + " " + ex.Message + " ";
             }
+            return "";
         }
 
         private string CreateFileName(DocumentResult_V3 document)

@@ -69,6 +69,13 @@ public class TangoTests : IDisposable
         Assert.Equal("Gate 4; Call first; Driver note", (string)place.Element(T + "Comment"));
         Assert.Equal("Fragile", (string)place.Descendants(T + "ProductInsert").Single().Element(T + "Comment"));
         Assert.Single(Planning(tango.GetPlanning("ORD1_D_" + Date)).Element(T + "Places").Elements());
+        Assert.Equal("OK", Insert("ORD1", NoTrips, "Upright"));
+        place = Planning(tango.GetPlanning("ORD1_C_" + Date)).Element(T + "Places").Elements().Single();
+        Assert.Equal("Upright", (string)place.Descendants(T + "ProductInsert").Single().Element(T + "Comment"));
+
+        // Places made without products.
+        Assert.Equal("OK", tango.InsertPlanning("ORD3", tango.CreatePlace(1, "ORD3_C_" + Date, "Pickup", "", "2025-06-03 09:00", 0, 0, "", "BE", "Bruxelles", "1000", "Rue Haute", "1"),
+            tango.CreatePlace(2, "ORD3_D_" + Date, "Delivery", "", "2025-06-03 15:00", 0, 0, "", "BE", "Bruxelles", "1000", "Rue Haute", "1"), NoTrips, "Fragile", "", ""));
 
         Assert.Equal("OK", Insert("ORD2", WithTrips));
         XElement trip = Planning(tango.GetPlanning("ORD2")).Element(T + "Trips").Elements().Single();
@@ -151,9 +158,15 @@ public class TangoTests : IDisposable
         string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(folder);
         Assert.Equal("2", tango.GetScanDocuments(folder));
-        Assert.Equal(new[] { "ORD1_C_20250603_20250603101500.pdf", "ORD1_D_20250603_20250603154000.pdf" },
+        Assert.Equal(new[] { "ORD1_C_20250603_20250603101500_1.pdf", "ORD1_C_20250603_20250603101500_2.pdf", "ORD1_D_20250603_20250603154000.pdf" },
             Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(f => f));
         Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(folder, "ORD1_D_20250603_20250603154000.pdf")));
         Assert.Equal("0", tango.GetScanDocuments(folder));
+    }
+
+    [Fact]
+    public void ScannedDocumentsThatCannotBeSavedAreReported()
+    {
+        Assert.StartsWith("ERR:SaveDocument ORD1_C_20250603_20250603101500 ", tango.GetScanDocuments(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))));
     }
 }
