@@ -1,4 +1,4 @@
-// Stand-in for the launchers that 001_AddInOutlook starts (AddToCarPack.Exe, AddToWinPrest.Exe),
+// Stand-in for the launchers that AddInOutlook starts (AddToCarPack.Exe, AddToWinPrest.Exe),
 // which are other programs: copied under either name, it records the arguments it gets, one a
 // line, in a file beside itself named <its own file name>.args.
 using System.IO;

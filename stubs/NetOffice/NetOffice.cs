@@ -1,5 +1,5 @@
 // Stand-in for NetOffice and the Outlook it wraps, which can't be had here: only what
-// 001_AddInOutlook's AddinPgm calls, and what a host playing Outlook needs (a mail to put in the
+// AddInOutlook's AddinPgm calls, and what a host playing Outlook needs (a mail to put in the
 // selection, the toolbar found by name and its button, and a click). The raw Outlook object that
 // the host hands to OnConnection is its active explorer window, an _Explorer.
 using System;
