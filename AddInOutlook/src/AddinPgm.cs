@@ -31,7 +31,7 @@ namespace AddInOutlook
             @"Software\Microsoft\Office\Outlook\AddIns\";
 
         // Retrieve the name of the add-in.
-        private static readonly string _prodId = "AddInOutlook.AddIn";
+        private static readonly string _progId = "AddInOutlook.AddIn";
 
         // Retrieve the text to display for the add-in.
         private static readonly string _addinFriendlyName = "PeltaZa Addin in Outlook";
@@ -62,7 +62,7 @@ namespace AddInOutlook
             {
                 // If the key is absent, OpenSubKey returns null, and the SetValue below throws
                 // NullReferenceException, which the inner generic handler catches.
-                RegistryKey rk = Registry.CurrentUser.OpenSubKey(_addinOfficeRegistryKey + _prodId, true);
+                RegistryKey rk = Registry.CurrentUser.OpenSubKey(_addinOfficeRegistryKey + _progId, true);
 
 
                 // Set the path and display values.
@@ -82,7 +82,7 @@ namespace AddInOutlook
                         "{1}{1}Details:{1}{1}{0}", exc.Message, Environment.NewLine);
                     MessageBox.Show(
                         "An error occured." + errorMessage,
-                        "Register " + _addinOfficeRegistryKey + _prodId,
+                        "Register " + _addinOfficeRegistryKey + _progId,
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Error);
                 }
@@ -94,7 +94,7 @@ namespace AddInOutlook
             }
             catch (Exception exc)
             {
-                MessageBox.Show("Error: key not found" + _addinOfficeRegistryKey + _prodId + exc.Message);
+                MessageBox.Show("Error: key not found" + _addinOfficeRegistryKey + _progId + exc.Message);
             }
         }
 
@@ -134,7 +134,7 @@ namespace AddInOutlook
                     "An error occured.{0}{0}{1}", Environment.NewLine, exc.Message);
                 MessageBox.Show(
                     errorMessage,
-                    _prodId,
+                    _progId,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
@@ -155,7 +155,7 @@ namespace AddInOutlook
                     "An error occured.{0}{0}{1}", Environment.NewLine, exc.Message);
                 MessageBox.Show(
                     errorMessage,
-                    _prodId,
+                    _progId,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
@@ -175,7 +175,7 @@ namespace AddInOutlook
                     "An error occured.{0}{0}{1}", Environment.NewLine, exc.Message);
                 MessageBox.Show(
                     errorMessage,
-                    _prodId,
+                    _progId,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
@@ -204,11 +204,11 @@ namespace AddInOutlook
 
                 // Need to put the icon in an ImageList and 
                 // then call GetIPictureDispFromPicture to loa
-                ImageList imageList1 = new ImageList();
+                ImageList imageList = new ImageList();
                 // GetIPictureDispFromPicture is given the Image that the ImageList produced, not
                 // the Icon itself.
-                imageList1.Images.Add(icon);
-                image = ConvertImage.Convert(imageList1.Images[0]);
+                imageList.Images.Add(icon);
+                image = ConvertImage.Convert(imageList.Images[0]);
             }
             catch (Exception exception)
             {
@@ -247,8 +247,7 @@ namespace AddInOutlook
         {
             try
             {
-                string Path = string.Empty;
-                Path = SaveMailItem();
+                string msgPath = SaveMailItem();
                 
 
                 // Any ProjectName other than "WinPrest" starts the CarPack launcher. getImage uses
@@ -259,22 +258,22 @@ namespace AddInOutlook
                     {
                         // PathExe is joined directly to the executable name, so it must end with a
                         // separator. The paths are quoted, so one with spaces stays one argument.
-                        System.Diagnostics.Process.Start(PathExe + "AddToWinPrest.Exe", "/ENV:" + Quote(PathEnv) + " /MSG:" + Quote(Path));
+                        System.Diagnostics.Process.Start(PathExe + "AddToWinPrest.Exe", "/ENV:" + Quote(PathEnv) + " /MSG:" + Quote(msgPath));
                     }
                     else
                     {
-                        System.Diagnostics.Process.Start(PathExe + "AddToWinPrest.Exe", Quote(Path));
+                        System.Diagnostics.Process.Start(PathExe + "AddToWinPrest.Exe", Quote(msgPath));
                     }
                 }
                 else
                 {
                     if (!String.IsNullOrEmpty(PathEnv))
                     {
-                        System.Diagnostics.Process.Start(PathExe + "AddToCarPack.Exe", "/ENV:" + Quote(PathEnv) + " /MSG:" + Quote(Path));
+                        System.Diagnostics.Process.Start(PathExe + "AddToCarPack.Exe", "/ENV:" + Quote(PathEnv) + " /MSG:" + Quote(msgPath));
                     }
                     else
                     {
-                        System.Diagnostics.Process.Start(PathExe + "AddToCarPack.Exe", Quote(Path));
+                        System.Diagnostics.Process.Start(PathExe + "AddToCarPack.Exe", Quote(msgPath));
                     }
                 }
             }
@@ -285,7 +284,7 @@ namespace AddInOutlook
                     exc.InnerException != null ? exc.InnerException.Message : string.Empty);
                 MessageBox.Show(
                     errorMessage,
-                    _prodId,
+                    _progId,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
@@ -303,7 +302,7 @@ namespace AddInOutlook
         #region "Custom methods GetLabel"
         public string OnGetLabel()
         {
-            RegistryKey rk = Registry.CurrentUser.OpenSubKey(_addinOfficeRegistryKey + _prodId, true);
+            RegistryKey rk = Registry.CurrentUser.OpenSubKey(_addinOfficeRegistryKey + _progId, true);
             // FriendlyName and Description are read unchecked. If either value, or the key itself,
             // is missing, this throws, and so does SetupGui, which calls it. The add-in reuses
             // these two values as project name and executable folder after AddParamInPgm has
@@ -341,14 +340,14 @@ namespace AddInOutlook
             try
             {
                 Assembly asm = Assembly.GetAssembly(typeof(AddinPgm));
-                RegistryKey hklm = Registry.ClassesRoot;
+                RegistryKey hkcr = Registry.ClassesRoot;
 
-                RegistryKey key = hklm.CreateSubKey(
+                RegistryKey key = hkcr.CreateSubKey(
                     @"CLSID\{" + type.GUID.ToString().ToUpper() + @"}\InprocServer32\" + "1.0.0.0");
                 key.SetValue("CodeBase", asm.CodeBase);
                 key.Close();
 
-                key = hklm.CreateSubKey(
+                key = hkcr.CreateSubKey(
                     @"CLSID\{" + type.GUID.ToString().ToUpper() + @"}\InprocServer32");
                 key.SetValue("CodeBase", asm.CodeBase);
                 key.Close();
@@ -367,18 +366,18 @@ namespace AddInOutlook
 
                 // Office's QueryInterface in some cases destroys the registry entry 
                 // for the progid, so we set this one too.
-                hklm.CreateSubKey(@"CLSID\{" + type.GUID.ToString().ToUpper() + @"}" + @"\Programmable"); 
+                hkcr.CreateSubKey(@"CLSID\{" + type.GUID.ToString().ToUpper() + @"}" + @"\Programmable"); 
                 
                 RegistryKey HKCU = Registry.CurrentUser;
 
                 // The key is created first and then reopened writable, because OpenSubKey returns
                 // null for a key that does not exist.
-                HKCU.CreateSubKey(_addinOfficeRegistryKey + _prodId);
-                RegistryKey rk = HKCU.OpenSubKey(_addinOfficeRegistryKey + _prodId, true);
+                HKCU.CreateSubKey(_addinOfficeRegistryKey + _progId);
+                RegistryKey rk = HKCU.OpenSubKey(_addinOfficeRegistryKey + _progId, true);
 
                 // Set the load behavior to automaticly load the add-in the
                 // next time Office starts, and each time thereafter.
-                rk.SetValue("LoadBehavior", Convert.ToInt32(3));  
+                rk.SetValue("LoadBehavior", 3);  
 
                 //Set the path and display values.
                 rk.SetValue("FriendlyName", _addinFriendlyName);
@@ -391,7 +390,7 @@ namespace AddInOutlook
                     "{1}{1}Details:{1}{1}{0}", exc.Message, Environment.NewLine);
                 MessageBox.Show(
                     "An error occured." + errorMessage,
-                    "Register " + _prodId,
+                    "Register " + _progId,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
@@ -406,9 +405,9 @@ namespace AddInOutlook
         {
             try
             {
-                RegistryKey hklm = Registry.ClassesRoot;
+                RegistryKey hkcr = Registry.ClassesRoot;
 
-                hklm.DeleteSubKey(
+                hkcr.DeleteSubKey(
                     @"CLSID\{" + type.GUID.ToString().ToUpper() + @"}\Programmable", false);
 
                 RegistryKey HKCU = Registry.CurrentUser;
@@ -416,7 +415,7 @@ namespace AddInOutlook
                 // With throwOnMissingSubKey set to false, unregistering twice, or without ever
                 // registering, does not throw. DeleteSubKey still throws if the key has child
                 // keys.
-                HKCU.DeleteSubKey(_addinOfficeRegistryKey + _prodId, false);
+                HKCU.DeleteSubKey(_addinOfficeRegistryKey + _progId, false);
             }
             catch (Exception exc)
             {
@@ -424,7 +423,7 @@ namespace AddInOutlook
                     "{1}{1}Details:{1}{1}{0}", exc.Message, Environment.NewLine);
                 MessageBox.Show(
                     "An error occured." + errorMessage,
-                    "Unregister " + _prodId,
+                    "Unregister " + _progId,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
@@ -435,7 +434,7 @@ namespace AddInOutlook
 
         private string SaveMailItem()
         {
-            string eml = string.Empty;
+            string fileName = string.Empty;
             string strFilePath=string.Empty;
 
             try
@@ -454,18 +453,18 @@ namespace AddInOutlook
                         // The file name is the whole number of seconds since 1970 in UTC, for
                         // example 1700000000.msg. Two saves in the same second get the same name,
                         // which is why an existing file is deleted first.
-                        eml = ((int)(DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1))).TotalSeconds).ToString() + ".msg";
+                        fileName = ((int)(DateTime.UtcNow.Subtract(new DateTime(1970, 1, 1))).TotalSeconds).ToString() + ".msg";
 
                         if (!String.IsNullOrEmpty(PathEnv))
                         {
                             // Path.Combine gets a single string here, so the folder and file name
                             // are simply joined. The folder value from the registry must end with
                             // a path separator, or the number will be glued onto the folder name.
-                            strFilePath = Path.Combine(PathEnv + eml);
+                            strFilePath = Path.Combine(PathEnv + fileName);
                         }
                         else
                         {
-                            strFilePath = Path.Combine(PathExe + eml);
+                            strFilePath = Path.Combine(PathExe + fileName);
                         }
 
                         // Deleting the file first means SaveAs always writes a new file, even when
@@ -478,7 +477,7 @@ namespace AddInOutlook
                 }
                 // The result is empty when nothing is selected or the first selected item is not a
                 // MailItem. OnAction still starts the launcher with that empty path.
-                eml = strFilePath;
+                fileName = strFilePath;
             }
             catch (Exception exc)
             {
@@ -487,14 +486,14 @@ namespace AddInOutlook
                     exc.InnerException != null ? exc.InnerException.Message : string.Empty, exc.StackTrace, strFilePath,OlSaveAsType.olMSG.ToString());
                 MessageBox.Show(
                     errorMessage,
-                    _prodId,
+                    _progId,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
                 // After an error the caller gets an empty path, not a partial one, and the
                 // launcher is still started.
-                eml = "";
+                fileName = "";
             }
-            return eml;
+            return fileName;
         }
 
         private void SetupGui()
@@ -507,7 +506,7 @@ namespace AddInOutlook
             // This call reads the registry and fills ProjectName, PathExe and PathEnv before
             // getImage, which depends on ProjectName, and before any click. Moving it after
             // getImage would always give the carpack icon.
-            string test = OnGetLabel();
+            string label = OnGetLabel();
 
             //Add a command button to it
             CommandBarButton button = (CommandBarButton)bar.Controls.Add(MsoControlType.msoControlButton, Type.Missing, Type.Missing, Type.Missing, true);
@@ -516,9 +515,9 @@ namespace AddInOutlook
             // succeeds.
             button.FaceId = 9;
 
-            button.Caption = test;
+            button.Caption = label;
 
-            button.Tag = test;
+            button.Tag = label;
             button.Picture = (stdole.Picture)getImage();
 
             // The click handler is attached last, after the caption and fields are ready.
