@@ -1,5 +1,5 @@
 // Stand-in for the DDay.iCal library, which no registry here serves: only the members that
-// 002_GalleNex calls. Parsing, writing and recurrence are handed on to Ical.Net.
+// GalleNex calls. Parsing, writing and recurrence are handed on to Ical.Net.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 <?php
-// CalDAV/CardDAV host for 002_GalleNex: Debian's SabreDAV itself (php-sabre-dav, php-sqlite3), on
+// CalDAV/CardDAV host for GalleNex: Debian's SabreDAV itself (php-sabre-dav, php-sqlite3), on
 // an SQLite file named by GALLENEX_DB (default: db.sqlite beside this script). A new file gets the
 // package's example schema, the user admin (password admin), the calendar
 // /calendars/admin/default and the address book /addressbooks/admin/default.

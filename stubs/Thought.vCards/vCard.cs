@@ -1,5 +1,5 @@
 // Stand-in for the Thought.vCards library, which no registry here serves: only the members that
-// 002_GalleNex calls. Parsing and writing are handed on to FolkerKinzel.VCards.
+// GalleNex calls. Parsing and writing are handed on to FolkerKinzel.VCards.
 using System;
 using System.Collections.Generic;
 using System.IO;
