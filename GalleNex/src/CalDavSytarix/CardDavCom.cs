@@ -25,21 +25,15 @@ namespace CalDavSytarix
 
 		public string vCard_Raw ( uint nIndex )
 		{
-			string Result;
-
 			// The index reads the raw list, which is aligned with vCardList. The value must be
 			// below vCard_Size(), or ElementAt throws. Until GetCardDavList has run, the lists are
 			// null.
 			var vCardRaw = vCardRawList.ElementAt( (int)nIndex );
-			Result = vCardRaw.Card;
-
-			return Result;
+			return vCardRaw.Card;
 		}
 
 		public string vCard_Phones ( uint nIndex )
 		{
-			string Result;
-
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
 			string cStr = "";
@@ -57,9 +51,7 @@ namespace CalDavSytarix
 				}
 			}
 
-			Result = cStr;
-
-			return Result;
+			return cStr;
 		}
 
 		/// <summary>
@@ -108,12 +100,9 @@ namespace CalDavSytarix
 
 		public string vCard_NamePrefix ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
-			Result = vCard.NamePrefix;
-
-			return Result;
+			return vCard.NamePrefix;
 		}
 
 		public void Set_NamePrefix ( string myStr )
@@ -123,12 +112,9 @@ namespace CalDavSytarix
 
 		public string vCard_NameSuffix ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
-			Result = vCard.NameSuffix;
-
-			return Result;
+			return vCard.NameSuffix;
 		}
 
 		public void Set_NameSuffix ( string myStr )
@@ -138,22 +124,16 @@ namespace CalDavSytarix
 
 		public string vCard_FamilyName ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
-			Result = vCard.FamilyName;
-
-			return Result;
+			return vCard.FamilyName;
 		}
 
 		public string vCard_Title ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
-			Result = vCard.Title;
-
-			return Result;
+			return vCard.Title;
 		}
 
 		public void Set_Title ( string myStr )
@@ -163,12 +143,9 @@ namespace CalDavSytarix
 
 		public string vCard_FormattedName ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
-			Result = vCard.FormattedName;
-
-			return Result;
+			return vCard.FormattedName;
 		}
 
 		public void Clear_Categories()
@@ -178,18 +155,13 @@ namespace CalDavSytarix
 
 		public string vCard_BirthDate ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
-			Result = vCard.BirthDate.ToString();
-
-			return Result;
+			return vCard.BirthDate.ToString();
 		}
 
 		public bool LoadCard ( string card )
 		{
-			bool Result;
-
 			try
 			{
 				TextReader text = new StringReader( card );
@@ -200,33 +172,24 @@ namespace CalDavSytarix
 			}
 			catch
 			{
-				Result = false;
-
-				return Result;
+				return false;
 			}
 
-			Result = true;
-
-			return Result;
+			return true;
 		}
 
 		public string vCard_GivenName ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
-			Result = vCard.GivenName;
-
-			return Result;
+			return vCard.GivenName;
 		}
 
 		public bool AddCard()
 		{
 			vCardNew = new vCard();
 
-			bool Result = true;
-
-			return Result;
+			return true;
 		}
 
 		public void Set_BirthDate ( int Year, int Month, int Day )
@@ -238,8 +201,6 @@ namespace CalDavSytarix
 
 		public string SaveCard ( string cUrl, string cLogin, string cPassword, bool lIgnoreCertificate )
 		{
-			string Result;
-
 			GalleNex.CardDavClient oCardDav;
 
 			oCardDav = new GalleNex.CardDavClient( cUrl, cLogin, cPassword, lIgnoreCertificate );
@@ -268,15 +229,11 @@ namespace CalDavSytarix
 
 			// The server's response text is returned as is. The method itself reports no success
 			// flag, and a failure inside the client is not caught here.
-			Result = oCardDav.strResponse;
-
-			return Result;
+			return oCardDav.strResponse;
 		}
 
 		public string ExportCard()
 		{
-			string Result;
-
 			var buffer = new StringBuilder();
 			using ( TextWriter text = new StringWriter( buffer ) )
 			{
@@ -293,11 +250,7 @@ namespace CalDavSytarix
 				writer.Write( vCardNew, text );
 			}
 
-			string vCard = buffer.ToString();
-
-			Result = vCard;
-
-			return Result;
+			return buffer.ToString();
 		}
 
 		public void Set_ID ( string myStr )
@@ -307,7 +260,6 @@ namespace CalDavSytarix
 
 		public string Generate_ID()
 		{
-			string Result;
 			Guid oGuid;
 
 			oGuid = Guid.NewGuid();
@@ -316,9 +268,7 @@ namespace CalDavSytarix
 			// resource instead of updating the old one.
 			vCardNew.UniqueId = oGuid.ToString();
 
-			Result = vCardNew.UniqueId;
-
-			return Result;
+			return vCardNew.UniqueId;
 		}
 
 		public void Set_DisplayName ( string myStr )
@@ -387,11 +337,7 @@ namespace CalDavSytarix
 
 		public string Get_ID()
 		{
-			string Result;
-
-			Result = vCardNew.UniqueId;
-
-			return Result;
+			return vCardNew.UniqueId;
 		}
 
 		public void Add_Address ( string street, string cp, string city, string country )
@@ -433,7 +379,6 @@ namespace CalDavSytarix
 
 		public string vCard_Categorie ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
 			string cStr = "";
@@ -450,14 +395,11 @@ namespace CalDavSytarix
 				}
 			}
 
-			Result = cStr;
-
-			return Result;
+			return cStr;
 		}
 
 		public string vCard_Addresses ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
 			string cStr = "";
@@ -476,14 +418,11 @@ namespace CalDavSytarix
 				}
 			}
 
-			Result = cStr;
-
-			return Result;
+			return cStr;
 		}
 
 		public string vCard_Emails ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
 			string cStr = "";
@@ -499,43 +438,38 @@ namespace CalDavSytarix
 				}
 			}
 
-			Result = cStr;
-
-			return Result;
+			return cStr;
 		}
 
 		public string vCard_Notes ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
 			string cStr = "";
-			foreach ( var cAdr in vCard.Notes )
+			foreach ( var cNote in vCard.Notes )
 			{
 				if ( string.IsNullOrEmpty( cStr ) )
 				{
-					cStr += cAdr.Text;
+					cStr += cNote.Text;
 				}
 				else
 				{
 					// Notes are separated by a blank line, the ###___### marker and another blank
 					// line, so a caller can split them apart again.
-					cStr +=  "\r" + "\n" +  "\r" + "\n" + "###___###" + "\r" + "\n" +  "\r" + "\n" + cAdr.Text;
+					cStr +=  "\r" + "\n" +  "\r" + "\n" + "###___###" + "\r" + "\n" +  "\r" + "\n" + cNote.Text;
 				}
 			}
 
-			Result = cStr;
-
-			return Result;
+			return cStr;
 		}
 
 		public void Add_Note ( string note )
 		{
 			bool lExist = false;
 
-			foreach ( var yTel in vCardNew.Notes )
+			foreach ( var yNote in vCardNew.Notes )
 			{
-				if ( yTel.Text.Equals( note ) )
+				if ( yNote.Text.Equals( note ) )
 				{
 					// Doublon
 					lExist = true;
@@ -552,11 +486,11 @@ namespace CalDavSytarix
 		{
 			bool lExist = false;
 
-			vCardEmailAddress oTel;
+			vCardEmailAddress oEmail;
 
-			foreach ( var yTel in vCardNew.EmailAddresses )
+			foreach ( var yEmail in vCardNew.EmailAddresses )
 			{
-				if ( yTel.Address.Equals( email ) )
+				if ( yEmail.Address.Equals( email ) )
 				{
 					// Doublon
 					lExist = true;
@@ -565,10 +499,10 @@ namespace CalDavSytarix
 
 			if ( lExist.Equals( false ) )
 			{
-				oTel = new vCardEmailAddress();
-				oTel.Address = email;
+				oEmail = new vCardEmailAddress();
+				oEmail.Address = email;
 
-				vCardNew.EmailAddresses.Add( oTel );
+				vCardNew.EmailAddresses.Add( oEmail );
 			}
 		}
 
@@ -583,8 +517,6 @@ namespace CalDavSytarix
 		// Renvoie la liste des Cards
 		public bool GetCardDavList ( string cUrl, string cLogin, string cPassword, bool lIgnoreCertificate )
 		{
-			bool Result;
-
 			try
 			{
 				GalleNex.CardDavClient oCardDav;
@@ -618,21 +550,17 @@ namespace CalDavSytarix
 				}
 				else
 				{
-					Result = false;
-					return Result;
+					return false;
 				}
 			}
 			catch (Exception ex)
 			{
 				 // ErrorMessage is only set here. A later successful load does not clear it.
 				 ErrorMessage = ex.Message;
-				 Result = false;
-				 return Result;
+				 return false;
 			}
 
-			Result = true;
-
-			return Result;
+			return true;
 		}
 
 		// Renvoie les infos de base
@@ -641,60 +569,42 @@ namespace CalDavSytarix
 		{
 			// The count reflects the last GetCardDavList call, and every index argument must be
 			// below it.
-			uint Result = (uint)vCardList.Count;
-
-			return Result;
+			return (uint)vCardList.Count;
 		}
 
 		public string vCard_DisplayName ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
-			Result = vCard.DisplayName;
-
-			return Result;
+			return vCard.DisplayName;
 		}
 
 		public string vCard_ID ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
-			Result = vCard.UniqueId;
-
-			return Result;
+			return vCard.UniqueId;
 		}
 
 		public string vCard_Url ( uint nIndex )
 		{
-			string Result;
-
 			var vCardRaw = vCardRawList.ElementAt( (int)nIndex );
 			// Only the last segment of the resource URL is returned, not the full path.
-			Result = Path.GetFileName( vCardRaw.url );
-
-			return Result;
+			return Path.GetFileName( vCardRaw.url );
 		}
 
 		public string vCard_Organization ( uint nIndex )
 		{
-			string Result;
 			var vCard = vCardList.ElementAt( (int)nIndex );
 
-			Result = vCard.Organization;
-
-			return Result;
+			return vCard.Organization;
 		}
 
 		public string vCard_ETAG ( uint nIndex )
 		{
-			string Result;
 			var vCardRaw = vCardRawList.ElementAt( (int)nIndex );
 
-			Result = vCardRaw.etag;
-
-			return Result;
+			return vCardRaw.etag;
 		}
 
 		public List<Thought.vCards.vCard> vCardList;
