@@ -199,7 +199,7 @@ public class CardDavTests
         Assert.NotEmpty(etag);
 
         var client = new CardDavClient(server.AddressBook, DavServer.User, DavServer.Password, false);
-        Assert.True(client.GetstrAdressBookUrlCTag());
+        Assert.True(client.GetAddressBookCTag());
         Assert.Equal("Contacts", client.lstCalendarsCTag.Single()[0]);
         Assert.NotEmpty(client.lstCalendarsCTag.Single()[1]);
         Assert.Equal(etag, client.GetCardEtag(id + ".VCF"));

@@ -193,7 +193,7 @@ namespace GalleNex
                 {
                     if (nodPropstat.LocalName == "propstat")
                     {
-                        bool tmpTrue = false;
+                        bool statusOk = false;
                         foreach (XmlNode nodProp in nodPropstat.ChildNodes)
                         {
                             if (nodProp.LocalName == "prop")
@@ -204,22 +204,22 @@ namespace GalleNex
                             // contributes an entry.
                             if (nodProp.LocalName == "status" && nodProp.InnerText == "HTTP/1.1 200 OK")
                             {
-                                tmpTrue = true;
+                                statusOk = true;
                             }
                         }
-                        if (tmpTrue)
+                        if (statusOk)
                         {
                             // lstProp comes from the last prop seen; if a propstat has no prop
                             // element the value from an earlier propstat, or null, is used.
-                            foreach (XmlNode nodeProppprop in lstProp)
+                            foreach (XmlNode nodProperty in lstProp)
                             {
-                                if (nodeProppprop.LocalName == "displayname")
+                                if (nodProperty.LocalName == "displayname")
                                 {
-                                    ctagdisplayName = nodeProppprop.InnerText;
+                                    ctagdisplayName = nodProperty.InnerText;
                                 }
-                                else if (nodeProppprop.LocalName == "getctag")
+                                else if (nodProperty.LocalName == "getctag")
                                 {
-                                    ctagvalue = nodeProppprop.InnerText;
+                                    ctagvalue = nodProperty.InnerText;
                                 }
                             }
 
@@ -257,11 +257,7 @@ namespace GalleNex
                 string Content;
                 Content = "<?xml version=\"1.0\" encoding=\"utf-8\"?><propfind xmlns=\"DAV:\"><allprop/></propfind>";
 
-                bool b;
-
-                b = this.ExecuteMethod(strUsername, strPassword, strCalendarUrl, "PROPFIND", Headers, Content, "application/xml; charset=utf-8");
-
-                if (!b)
+                                if (!this.ExecuteMethod(strUsername, strPassword, strCalendarUrl, "PROPFIND", Headers, Content, "application/xml; charset=utf-8"))
                 {
                     return false;
                 }
@@ -348,11 +344,7 @@ namespace GalleNex
 
                 Content = Content + "</c:calendar-multiget>";
 
-                bool b;
-
-                b = this.ExecuteMethod(strUsername, strPassword, strCalendarUrl, "REPORT", Headers, Content, "application/xml; charset=utf-8");
-
-                if (!b)
+                                if (!this.ExecuteMethod(strUsername, strPassword, strCalendarUrl, "REPORT", Headers, Content, "application/xml; charset=utf-8"))
                 {
                     return false;
                 }

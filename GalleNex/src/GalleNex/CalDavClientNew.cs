@@ -149,8 +149,7 @@ namespace GalleNex
 
         public String Get_ETAG()
         {
-            String strValue = currentETAG;
-            return strValue;
+            return currentETAG;
         }
 
         /// <summary>
@@ -199,7 +198,7 @@ namespace GalleNex
                     {
                         if (childNode.LocalName.Equals("href"))
                         {
-                            strHref = childNode.InnerText.ToString();
+                            strHref = childNode.InnerText;
                         }
                         else if (childNode.LocalName.Equals("propstat"))
                         {
@@ -282,11 +281,10 @@ namespace GalleNex
         {
             try
             {
-                var m_Guid = Guid.NewGuid();
                 currentCalendar = new iCalendar();
                 currentEvent = currentCalendar.Create<Event>();
 
-                this.currentICS = m_Guid.ToString() + ".ics";
+                this.currentICS = Guid.NewGuid().ToString() + ".ics";
                 this.currentETAG = "";
             }
             catch (Exception)
@@ -301,11 +299,11 @@ namespace GalleNex
         {
             Encoding enc = Encoding.GetEncoding("utf-8");
             StreamReader ResponseStreamReader = new StreamReader(ResponseStream, enc);
-            String strReultads = ResponseStreamReader.ReadToEnd();
+            String strResult = ResponseStreamReader.ReadToEnd();
             this.strUri = myHttpWebResponse.ResponseUri.AbsoluteUri;
             myHttpWebResponse.Close();
             ResponseStreamReader.Close();
-            this.strResponse = strReultads;
+            this.strResponse = strResult;
 
             return true;
         }
@@ -367,7 +365,7 @@ namespace GalleNex
                     {
                         if (childNode.LocalName.Equals("href"))
                         {
-                            href = childNode.InnerText.ToString();
+                            href = childNode.InnerText;
                         }
                         else if (childNode.LocalName.Equals("propstat"))
                         {
@@ -427,8 +425,8 @@ namespace GalleNex
         public Boolean Set_StartTime(int Year, int Month, int Day, int hour, int Minute, int Second)
         {
 
-            DateTime s_date = new DateTime(Year, Month, Day, hour, Minute, Second);
-            currentEvent.Start = new iCalDateTime(s_date);
+            DateTime date = new DateTime(Year, Month, Day, hour, Minute, Second);
+            currentEvent.Start = new iCalDateTime(date);
             return true;
 
 
@@ -447,8 +445,7 @@ namespace GalleNex
 
         public String GetICSFileName()
         {
-            String strFileName = this.currentICS;
-            return strFileName;
+            return this.currentICS;
         }
 
         /// <summary>
@@ -494,8 +491,8 @@ namespace GalleNex
         public Boolean Set_EndTime(int Year, int Month, int Day, int hour, int Minute, int Second)
         {
 
-            DateTime s_date = new DateTime(Year, Month, Day, hour, Minute, Second);
-            currentEvent.End = new iCalDateTime(s_date);
+            DateTime date = new DateTime(Year, Month, Day, hour, Minute, Second);
+            currentEvent.End = new iCalDateTime(date);
             return true;
 
         }
@@ -617,7 +614,7 @@ namespace GalleNex
         {
             if (currentEvent.Categories.Count > 0)
             {
-                return currentEvent.Categories.First().ToString();
+                return currentEvent.Categories.First();
             }
 
             return "";
@@ -631,8 +628,7 @@ namespace GalleNex
 
         public Boolean Get_IsAllDay()
         {
-            Boolean value = currentEvent.IsAllDay;
-            return value;
+            return currentEvent.IsAllDay;
         }
     }
 

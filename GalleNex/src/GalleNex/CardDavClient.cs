@@ -147,14 +147,13 @@ namespace GalleNex
 	          lastError = e.Message;
 	          return "";
 	        }
-	        return "";
 	    }
 
 		/// <summary>
 		/// Fills lstCalendarsCTag with pairs of display name and ctag from the collection's own
 		/// response; an empty server reply leaves the list empty.
 		/// </summary>
-		public bool GetstrAdressBookUrlCTag()
+		public bool GetAddressBookCTag()
 	    {
 	        XmlNodeList prop = null;
 	        string dname = null;
@@ -248,11 +247,11 @@ namespace GalleNex
 	                    // The indexers match by namespace, and a response lacking href, propstat
 	                    // or getetag throws here and fails the whole listing.
 	                    card.url = n["href", "DAV:"].InnerText;
-	                    XmlNode temp = n["propstat", "DAV:"];
-	                    XmlNode temp2 = temp["prop", "DAV:"];
-	                    card.etag = temp2["getetag", "DAV:"].InnerText;
+	                    XmlNode propstat = n["propstat", "DAV:"];
+	                    XmlNode prop = propstat["prop", "DAV:"];
+	                    card.etag = prop["getetag", "DAV:"].InnerText;
 	                    if (!onlyEtag) {
-	                        card.Card = temp2["address-data", "urn:ietf:params:xml:ns:carddav"].InnerText;
+	                        card.Card = prop["address-data", "urn:ietf:params:xml:ns:carddav"].InnerText;
 	                    }
 	                    lstCards.Add(card);
 	                }
@@ -282,7 +281,7 @@ namespace GalleNex
 	    private bool ReadResponse(Stream ResponseStream, HttpWebResponse myHttpWebResponse) {
 	        Encoding enc = Encoding.GetEncoding("utf-8");
 	        StreamReader reader = new StreamReader(ResponseStream, enc);
-	        string str = (string) reader.ReadToEnd();
+	        string str = reader.ReadToEnd();
 	        // Records the final address, which differs from the request one after a redirect.
 	        strUri = myHttpWebResponse.ResponseUri.AbsoluteUri;
 	        myHttpWebResponse.Close();
