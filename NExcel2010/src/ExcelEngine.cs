@@ -62,7 +62,7 @@ namespace NExcel2010
 			}
 			// Add a sheet
 
-			ExcelWorksheet worksheet = package.Workbook.Worksheets.Add("Sheet 1");
+			package.Workbook.Worksheets.Add("Sheet 1");
 			// The sheet just added is the only one in a new workbook, so First() selects it.
 			sheet = workBook.Worksheets.First();
 			return (1);	
@@ -108,8 +108,7 @@ namespace NExcel2010
 		}
 		public void AddSheet(String sheetName)
 		{
-			ExcelWorksheet worksheet = package.Workbook.Worksheets.Add(sheetName);
-			sheet=worksheet;
+			sheet = package.Workbook.Worksheets.Add(sheetName);
 		}
 
 		public void setSheetName(String sheetName)
@@ -264,8 +263,8 @@ namespace NExcel2010
 
 		public void AddComment(int colIndex, int rowIndex, string comment, string author)
 		{
-  			var newComment = sheet.Cells[rowIndex+1,colIndex+1];
-			newComment.AddComment(comment, author);
+  			var cell = sheet.Cells[rowIndex+1,colIndex+1];
+			cell.AddComment(comment, author);
 		}
 		
 		public void setBorder(int iCol, int iLine, string side, string type)
@@ -455,24 +454,24 @@ namespace NExcel2010
 					  node.InsertBefore(xml.CreateElement("c:gapWidth", nameSpaceUri), node.SelectSingleNode("c:overlap|c:serLines|c:axId", nsManager));
 		    		}   
 
-					var serie = node.SelectSingleNode("c:gapWidth", nsManager);
+					var gapWidth = node.SelectSingleNode("c:gapWidth", nsManager);
 
-		        	if(serie != null)
+		        	if(gapWidth != null)
 		        	{	
 		            	// RemoveAll drops the old val attribute, so exactly one val remains.
-		            	serie.RemoveAll();
+		            	gapWidth.RemoveAll();
 		            	if (i == 0)
 		            	{
 			            	var newattr = xml.CreateAttribute("val");
 			            	newattr.Value = mainGap.ToString();
-			            	serie.Attributes.Append(newattr);
+			            	gapWidth.Attributes.Append(newattr);
 
 		            	}
 		            	else
 		            	{
 			            	var newattr = xml.CreateAttribute("val");
 			            	newattr.Value = secondaryGap.ToString();
-			            	serie.Attributes.Append(newattr);
+			            	gapWidth.Attributes.Append(newattr);
 
 		            	}
 
@@ -507,23 +506,23 @@ namespace NExcel2010
 						  node.InsertBefore(xml.CreateElement("c:overlap", nameSpaceUri), refElement);
 		    		}   
 
-					var serie = node.SelectSingleNode("c:overlap", nsManager);
+					var overlap = node.SelectSingleNode("c:overlap", nsManager);
 
-		        	if(serie != null)
+		        	if(overlap != null)
 		        	{	
-		            	serie.RemoveAll();
+		            	overlap.RemoveAll();
 		            	if (i == 0)
 		            	{
 			            	var newattr = xml.CreateAttribute("val");
 			            	newattr.Value = mainOverlap.ToString();
-			            	serie.Attributes.Append(newattr);
+			            	overlap.Attributes.Append(newattr);
 
 		            	}
 		            	else
 		            	{
 			            	var newattr = xml.CreateAttribute("val");
 			            	newattr.Value = secondaryOverlap.ToString();
-			            	serie.Attributes.Append(newattr);
+			            	overlap.Attributes.Append(newattr);
 
 		            	}
 
