@@ -35,20 +35,20 @@ namespace NExcel2010Launcher
             // The new domain probes for assemblies from the caller's base directory, so the engine
             // assembly must sit next to this launcher or CreateInstanceAndUnwrap will fail to load
             // it.
-            appSetup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.ToString();
+            appSetup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory;
             SecurityZone zone = System.Security.SecurityZone.MyComputer;
             Evidence evidence = AppDomain.CurrentDomain.Evidence;
-            Evidence evidence2 = new Evidence(evidence);
+            Evidence domainEvidence = new Evidence(evidence);
             // The copied evidence keeps the caller's own evidence, adds the engine assembly's full
             // name and pins the host zone to MyComputer, so the new domain is created under that
             // zone whatever zone the caller's evidence carries.
-            evidence2.AddAssembly(fullName);
-            evidence2.AddHost(new Zone(zone));
+            domainEvidence.AddAssembly(fullName);
+            domainEvidence.AddHost(new Zone(zone));
             // The engine lives in its own domain so CloseBook or FullExcelEngineUnload can unload
             // it and release everything it loaded; a direct instance in the caller's domain could
             // never be unloaded short of ending the process. An earlier book's domain goes first.
             FullExcelEngineUnload();
-            ad = AppDomain.CreateDomain("Processor AppDomain", evidence2, appSetup);
+            ad = AppDomain.CreateDomain("Processor AppDomain", domainEvidence, appSetup);
             // Create the instance in the new Domain of the class that does the work
             ex = (ExcelEngine)ad.CreateInstanceAndUnwrap(typeof(ExcelEngine).Assembly.FullName, typeof(ExcelEngine).FullName);
             // Calls to ex cross into the other domain through a proxy, so ExcelEngine has to stay
@@ -64,16 +64,16 @@ namespace NExcel2010Launcher
             string fullName = typeof(ExcelEngine).Assembly.FullName;
             // Setup the AppDomain
             AppDomainSetup appSetup = new AppDomainSetup();
-            appSetup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.ToString();
+            appSetup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory;
             SecurityZone zone = System.Security.SecurityZone.MyComputer;
             Evidence evidence = AppDomain.CurrentDomain.Evidence;
-            Evidence evidence2 = new Evidence(evidence);
-            evidence2.AddAssembly(fullName);
-            evidence2.AddHost(new Zone(zone));
+            Evidence domainEvidence = new Evidence(evidence);
+            domainEvidence.AddAssembly(fullName);
+            domainEvidence.AddHost(new Zone(zone));
             // Each call makes a fresh domain and overwrites ad and ex, so the earlier domain, if
             // still loaded, is unloaded first.
             FullExcelEngineUnload();
-            ad = AppDomain.CreateDomain("Processor AppDomain", evidence2, appSetup);
+            ad = AppDomain.CreateDomain("Processor AppDomain", domainEvidence, appSetup);
             // Create the instance in the new Domain of the class that does the work
             ex = (ExcelEngine)ad.CreateInstanceAndUnwrap(typeof(ExcelEngine).Assembly.FullName, typeof(ExcelEngine).FullName);
             // The return value comes straight from the engine; this wrapper adds no status of its
