@@ -1,4 +1,4 @@
-// Stand-in for the cloud SOAP service (cloud.asmx) that 005_Renvoro's CloudSystem calls, which
+// Stand-in for the cloud SOAP service (cloud.asmx) that Renvoro's CloudSystem calls, which
 // can't be reached from here. It listens on 127.0.0.1 at the port given on its command line and
 // answers the four operations that CloudSystem calls, from what it was sent and what it stored:
 // AddCustomer, CreateWorkOrder, GetWorkOrder and GetWorkOrderParts.
