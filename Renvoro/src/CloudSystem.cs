@@ -45,7 +45,7 @@ namespace Renvoro
             return "OK";
         }
 
-        public string AddCustomer(string var)
+        public string AddCustomer(string fileName)
         {
             string LoginResult = "";
             Customer CarPackCustomer = null;
@@ -58,7 +58,7 @@ namespace Renvoro
             }
 
             var customSerializer = new System.Xml.Serialization.XmlSerializer(typeof(Customer));
-            using (StreamReader reader = new StreamReader(var))
+            using (StreamReader reader = new StreamReader(fileName))
             {
                 CarPackCustomer = customSerializer.Deserialize(reader) as Customer;
             }
@@ -107,10 +107,10 @@ namespace Renvoro
             return value;
         }
 
-        public string GetWorkOrder(int var)
+        public string GetWorkOrder(int workOrderId)
         {
             string LoginResult = "";
-            WorkOrder CarPackWorkOrderRequest=null;
+            WorkOrder CarPackWorkOrder=null;
             string value = "";
 
 
@@ -122,12 +122,12 @@ namespace Renvoro
 
             try
             {
-                CarPackWorkOrderRequest = CarPackCloud.GetWorkOrder(var, CarPackUser);
+                CarPackWorkOrder = CarPackCloud.GetWorkOrder(workOrderId, CarPackUser);
 
-                var customSerializer = new System.Xml.Serialization.XmlSerializer(CarPackWorkOrderRequest.GetType());
+                var customSerializer = new System.Xml.Serialization.XmlSerializer(CarPackWorkOrder.GetType());
                 using (StringWriter writer = new StringWriter())
                 {
-                    customSerializer.Serialize(writer, CarPackWorkOrderRequest);
+                    customSerializer.Serialize(writer, CarPackWorkOrder);
                     value = writer.ToString();
                     
                 }
@@ -140,10 +140,10 @@ namespace Renvoro
             return value;
         }
 
-        public string GetWorkOrderParts(int var)
+        public string GetWorkOrderParts(int workOrderId)
         {
             string LoginResult = "";
-            WorkOrderPart[] CarPackWorkOrderRequest = null;
+            WorkOrderPart[] CarPackWorkOrderParts = null;
             string value = "";
 
 
@@ -156,13 +156,13 @@ namespace Renvoro
 
             try
             {
-                CarPackWorkOrderRequest = CarPackCloud.GetWorkOrderParts(var, CarPackUser);
+                CarPackWorkOrderParts = CarPackCloud.GetWorkOrderParts(workOrderId, CarPackUser);
 
-                var customSerializer = new System.Xml.Serialization.XmlSerializer(CarPackWorkOrderRequest.GetType());
+                var customSerializer = new System.Xml.Serialization.XmlSerializer(CarPackWorkOrderParts.GetType());
 
                 using (StringWriter writer = new StringWriter())
                 {
-                    customSerializer.Serialize(writer, CarPackWorkOrderRequest);
+                    customSerializer.Serialize(writer, CarPackWorkOrderParts);
                     value = writer.ToString();
                 }
             }
