@@ -1,4 +1,4 @@
-// Stand-in for the DordeLin fleet SOAP service that 006_BelsaTra's Tango calls: a server that
+// Stand-in for the DordeLin fleet SOAP service that BelsaTra's Tango calls: a server that
 // commands vehicles' onboard computers, which can't be had here. It listens on 127.0.0.1 at the
 // port given on its command line and answers, for the operations Tango calls and no others, from
 // its data files (data/: logins, vehicles, activities, addresses, scanned documents) and from
