@@ -89,7 +89,6 @@ namespace BelsaTra
             string result;
             
             var Place = new PlaceInsert();
-            string xresult = "";
           
 
             Place.PlaceId = nId;
@@ -142,7 +141,7 @@ namespace BelsaTra
                 using (StringWriter writer = new StringWriter())
                 {
                     serializer.Serialize(writer, Place);
-                    xresult = writer.ToString();
+                    result = writer.ToString();
 
                 }
             }
@@ -154,7 +153,6 @@ namespace BelsaTra
 
             // The place is returned as XML text so the caller can pass it back into
             // InsertPlanning.
-            result = xresult;
             return result;
         }
 
@@ -163,7 +161,6 @@ namespace BelsaTra
             string result;
 
             var product = new ProductInsert();
-            string xresult = "";
             // The sequence is fixed at 1 since one product per place is what CreatePlace attaches.
             product.OrderSeq = 1;
             product.ProductID = prodId;
@@ -178,7 +175,7 @@ namespace BelsaTra
                 using (StringWriter writer = new StringWriter())
                 {
                     serializer.Serialize(writer, product);
-                    xresult = writer.ToString();
+                    result = writer.ToString();
 
                 }
             }
@@ -188,7 +185,6 @@ namespace BelsaTra
                 return result;
             }
 
-            result = xresult;
             return result;
         }
 
@@ -198,14 +194,13 @@ namespace BelsaTra
 
             try
             {
-                var res = new ExecutionResult();
                 var Selection = new PlanningItemSelection();
                 // place level
                 Selection.PlanningSelectionType = enumPlanningItemSelectionType.PLACE;
                 Selection.ID = nID;
                 if (!string.IsNullOrEmpty(nIDParent))
                     Selection.ParentID = nIDParent;
-                res = clientTx.Cancel_Planning(log, Selection);
+                var res = clientTx.Cancel_Planning(log, Selection);
 
                 // Only the first error is reported; an empty string signals success to
                 // CancelPlanning.
@@ -229,13 +224,12 @@ namespace BelsaTra
 
             try
             {
-                var res = new ExecutionResult();
                 var Selection = new PlanningItemSelection();
                 // trip level
                 Selection.PlanningSelectionType = enumPlanningItemSelectionType.TRIP;
                 Selection.ID = nID;
 
-                res = clientTx.Cancel_Planning(log, Selection);
+                var res = clientTx.Cancel_Planning(log, Selection);
 
                 result = res.Errors.Length == 0 ? "" : "Error: (" + res.Errors[0].ErrorCode.ToString() + " " + res.Errors[0].Field + ") " +
                    res.Errors[0].ErrorCodeExplanation;
@@ -256,7 +250,6 @@ namespace BelsaTra
         {
             string result;
 
-            var xresult = "";
             var activitySelection = new ActivitySelection();
 
             try
@@ -266,7 +259,7 @@ namespace BelsaTra
                 using (var writer = new StringWriter())
                 {
                     serializer.Serialize(writer, res);
-                    xresult = writer.ToString();
+                    result = writer.ToString();
 
                 }
             }
@@ -277,7 +270,6 @@ namespace BelsaTra
                 return result;
             }
 
-            result = xresult;
 
             return result;
         }
@@ -322,7 +314,6 @@ namespace BelsaTra
             try
             {
                
-            var selection = new PlanningSelection_V3();
             var Selection = new PlanningSelection_V3()
             {              
 
@@ -462,12 +453,11 @@ namespace BelsaTra
             string result;
 
 
-            var res = new GetPlanningModificationsResult_V5();
             var selection = new PlanningModificationsSelection_V2();
             try
             {
                  // An empty selection takes every modification the service has for this login.
-                 res = clientTx.Get_Planning_Modifications_V5(log, selection);
+                 var res = clientTx.Get_Planning_Modifications_V5(log, selection);
                 var serializer = new XmlSerializer(res.GetType());
                 using (var writer = new StringWriter())
                 {
@@ -495,7 +485,6 @@ namespace BelsaTra
 
             try
             {
-                var res = new GetVehicleResult();
                 var selection = new VehicleSelection()
                 {
                     IncludeObcInfo = true
@@ -507,7 +496,7 @@ namespace BelsaTra
                     new IdentifierVehicle() { IdentifierVehicleType = enumIdentifierVehicleType.TRANSICS_ID, Id = deviceId }
                 };
                 selection.Identifiers = identifier;
-                res = clientTx.Get_Vehicles(log, selection);
+                var res = clientTx.Get_Vehicles(log, selection);
                 if (res != null)
                 {
                     if (res.Vehicles.Any())
@@ -548,11 +537,10 @@ namespace BelsaTra
         {
             string result;
 
-            var res = new GetVehicleResult();
             var selection = new VehicleSelection();
             try
              {
-                 res = clientTx.Get_Vehicles(log, selection);
+                 var res = clientTx.Get_Vehicles(log, selection);
                  var serializer = new XmlSerializer(res.GetType());
                  using (var writer = new StringWriter())
                  {
@@ -722,7 +710,7 @@ namespace BelsaTra
 
             if (!GetTripLevel(deviceId))
             {
-                var Selection1 = new BelsaTra.DordeLin.PlanningSelection_V3()
+                var selection = new BelsaTra.DordeLin.PlanningSelection_V3()
                 {
                     Item = new BelsaTra.DordeLin.PlanningItemSelection_V2()
                     {
@@ -733,12 +721,12 @@ namespace BelsaTra
                     }
                 };
 
-                var res = clientTx.Get_Planning_V5(log, Selection1);
+                var res = clientTx.Get_Planning_V5(log, selection);
                 result = res.Errors.Any();
             }
             else
             {
-                var Selection1 = new BelsaTra.DordeLin.PlanningSelection_V3()
+                var selection = new BelsaTra.DordeLin.PlanningSelection_V3()
                 {
                     Item = new BelsaTra.DordeLin.PlanningItemSelection_V2()
                     {
@@ -749,7 +737,7 @@ namespace BelsaTra
                     }
                 };
 
-                 var res = clientTx.Get_Planning_V5(log, Selection1);
+                 var res = clientTx.Get_Planning_V5(log, selection);
                  result = res.Errors.Any();
          
                 
@@ -921,7 +909,7 @@ namespace BelsaTra
 
             foreach (var document in documents)
             {
-                totalPages = (Int32)document.ScannedPages;
+                totalPages = document.ScannedPages;
                 // Pages are numbered from 1; a document reporting 0 scanned pages makes no page
                 // request.
                 for (int currentPage = 1; currentPage <= document.ScannedPages; currentPage++)
@@ -1003,7 +991,7 @@ namespace BelsaTra
                 SelectionFromToday = new DateTimeAndIdSelection()
                 {
                     DateTimeType = enumSelectionDateTimeAndIdType.GET_MODIFIED_SINCE_LAST_REQUEST,
-                    Value = (long)1
+                    Value = 1
                 },
                 ScanID = null,
                 SelectionDateRange = null
