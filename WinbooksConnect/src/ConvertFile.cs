@@ -22,8 +22,7 @@ namespace WinbooksConnect
 
         public static string FileToBase64(string filename)
         {
-            string base64ImageRepresentation = Convert.ToBase64String(FileToByteArray(filename));
-            return base64ImageRepresentation;
+            return Convert.ToBase64String(FileToByteArray(filename));
         }
 
         /// <summary>
