@@ -306,7 +306,7 @@ namespace BelsaTra
             return resultPos;
         }
 
-        public string GetAllPlannings(string dt1, string dt2)
+        public string GetAllPlannings(string startDate, string endDate)
         {
             string result;
 
@@ -326,8 +326,8 @@ namespace BelsaTra
             };          
                 // Either bound left empty becomes the current time, so both empty asks for a
                 // zero-length range at now.
-                Selection.Historical.DateTimeRange.StartDate = string.IsNullOrEmpty(dt1) ? DateTime.Now : DateTime.Parse(dt1);
-                Selection.Historical.DateTimeRange.EndDate = string.IsNullOrEmpty(dt2) ? DateTime.Now : DateTime.Parse(dt2);
+                Selection.Historical.DateTimeRange.StartDate = string.IsNullOrEmpty(startDate) ? DateTime.Now : DateTime.Parse(startDate);
+                Selection.Historical.DateTimeRange.EndDate = string.IsNullOrEmpty(endDate) ? DateTime.Now : DateTime.Parse(endDate);
                 Selection.Options = new GetPlanningOptionsSelection()
                         {
                         IncludeTachoActivities = true,
