@@ -1,5 +1,6 @@
 using System;
 using NExcel2010Launcher;
+using OfficeOpenXml.Drawing.Chart;
 
 // Plays a COM caller of FullExcellEngine: writes a table with a total and a column chart, then
 // reopens the file and prints its cells.
@@ -19,7 +20,7 @@ class Program
         }
         engine.writeStringCell(0, 4, "Total");
         engine.setCellFormula(1, 4, "SUM(B2:B4)");
-        engine.AddChart("Sales", 51, 6, 0, 0, 0, 480, 300);   // 51: clustered columns
+        engine.AddChart("Sales", (int)eChartType.ColumnClustered, 6, 0, 0, 0, 480, 300);
         engine.AddSerie("Sales", 2, 2, 4, 2, 2, 1, 4, 1);
         engine.SaveBook();
 
