@@ -257,7 +257,7 @@ namespace GalleNex
                 string Content;
                 Content = "<?xml version=\"1.0\" encoding=\"utf-8\"?><propfind xmlns=\"DAV:\"><allprop/></propfind>";
 
-                                if (!this.ExecuteMethod(strUsername, strPassword, strCalendarUrl, "PROPFIND", Headers, Content, "application/xml; charset=utf-8"))
+                if (!this.ExecuteMethod(strUsername, strPassword, strCalendarUrl, "PROPFIND", Headers, Content, "application/xml; charset=utf-8"))
                 {
                     return false;
                 }
@@ -344,7 +344,7 @@ namespace GalleNex
 
                 Content = Content + "</c:calendar-multiget>";
 
-                                if (!this.ExecuteMethod(strUsername, strPassword, strCalendarUrl, "REPORT", Headers, Content, "application/xml; charset=utf-8"))
+                if (!this.ExecuteMethod(strUsername, strPassword, strCalendarUrl, "REPORT", Headers, Content, "application/xml; charset=utf-8"))
                 {
                     return false;
                 }
